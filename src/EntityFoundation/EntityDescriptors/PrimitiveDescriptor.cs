@@ -1,0 +1,145 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
+{
+  /// <summary>A value property (string, number, enum ...) read and written through the element's accessors.</summary>
+  public class PrimitiveDescriptor<T> : BaseDescriptor, IPrimitiveDescriptor<T>
+  {
+    private readonly Func<BaseElement, T> getter;
+    private readonly Action<BaseElement, T> setter;
+    private readonly Func<BaseElement, T, ElementCheckResult> checkSet;
+
+    public PrimitiveDescriptor(string propertyName, BaseElement owner, Func<BaseElement, T> getter, Action<BaseElement, T> setter, Checks checks, bool isVisible = true, bool isMandatory = false)
+      : base(propertyName, owner, isVisible)
+    {
+      this.getter = getter;
+      this.setter = setter;
+      this.IsMandatory = isMandatory;
+      this.checkSet = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckSetExpression);
+    }
+
+    public bool IsMandatory { get; private set; }
+
+    public T Value
+    {
+      get { return this.getter(this.Owner); }
+    }
+
+    public void Set(T value)
+    {
+      BaseElement.EvaluateResultForException(this.TrySet(value));
+    }
+
+    public ElementCheckResult TrySet(T value)
+    {
+      ElementCheckResult result = this.CheckSet(value);
+      if (result.IsValid)
+      {
+        this.setter(this.Owner, value);
+        this.OnPropertyChanged();
+      }
+      return result;
+    }
+
+    public ElementCheckResult CheckSet(T value)
+    {
+      return Run(this.checkSet, this.Owner, value);
+    }
+
+    public override string ToString()
+    {
+      return Convert.ToString(this.Value);
+    }
+
+    public class Checks
+    {
+      internal Expression<Func<BaseElement, T, ElementCheckResult>> CheckSetExpression { get; private set; }
+
+      public void AddCheckSet(Expression<Func<BaseElement, T, ElementCheckResult>> customCheckSet)
+      {
+        this.CheckSetExpression = ExpressionHelper.Combine(this.CheckSetExpression, customCheckSet);
+      }
+    }
+  }
+
+  /// <summary>A list of values.</summary>
+  public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>
+  {
+    private readonly Func<BaseElement, IList<T>> getList;
+    private readonly Func<BaseElement, T, ElementCheckResult> checkAdd;
+
+    public PrimitiveListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<T>> getList, Checks checks, bool isVisible = true, int minOccurs = 0, int maxOccurs = int.MaxValue)
+      : base(propertyName, owner, isVisible)
+    {
+      this.getList = getList;
+      this.MinOccurs = minOccurs;
+      this.MaxOccurs = maxOccurs;
+      this.checkAdd = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckAddExpression);
+    }
+
+    public int MinOccurs { get; private set; }
+
+    public int MaxOccurs { get; private set; }
+
+    private IList<T> List
+    {
+      get { return this.getList(this.Owner); }
+    }
+
+    public int Count
+    {
+      get { return this.List.Count; }
+    }
+
+    public void Add(T value)
+    {
+      BaseElement.EvaluateResultForException(this.TryAdd(value));
+    }
+
+    public ElementCheckResult TryAdd(T value)
+    {
+      ElementCheckResult result = this.Count >= this.MaxOccurs
+        ? new ElementCheckResult(this.PropertyName + " holds at most " + this.MaxOccurs + " values.")
+        : Run(this.checkAdd, this.Owner, value);
+      if (result.IsValid)
+      {
+        this.List.Add(value);
+      }
+      return result;
+    }
+
+    public bool Remove(T value)
+    {
+      return this.List.Remove(value);
+    }
+
+    public void Clear()
+    {
+      this.List.Clear();
+    }
+
+    public IEnumerator<T> GetEnumerator()
+    {
+      return this.List.GetEnumerator();
+    }
+
+    IEnumerator IEnumerable.GetEnumerator()
+    {
+      return this.GetEnumerator();
+    }
+
+    public class Checks
+    {
+      internal Expression<Func<BaseElement, T, ElementCheckResult>> CheckAddExpression { get; private set; }
+
+      public void AddCheckAdd(Expression<Func<BaseElement, T, ElementCheckResult>> customCheckAdd)
+      {
+        this.CheckAddExpression = ExpressionHelper.Combine(this.CheckAddExpression, customCheckAdd);
+      }
+    }
+  }
+}
