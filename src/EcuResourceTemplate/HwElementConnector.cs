@@ -111,7 +111,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
                     // since Add does not check the bound in this method.
                     hwElementRefsDesriptor = new ORListDescriptor<IHwElement>(nameof(HwElementRefs), this,
                         owner => ((HwElementConnector)owner).hwElementRefs,
-                        isUnordered: true,
+                        isVisible: true,
                         lowerMultiplicity: 2, upperMultiplicity: 2);
                 }
                 return hwElementRefsDesriptor;
@@ -132,7 +132,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
                         this,
                         owner => ((HwElementConnector)owner).hwPinGroupConnections,
                         ownerEntity => new HwPinGroupConnector(ownerEntity),
-                        isUnordered: true);
+                        isVisible: true);
                 }
                 return hwPinGroupConnectionsDescriptor;
             }
@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
                         this,
                         owner => ((HwElementConnector)owner).hwPinConnections,
                         ownerEntity => new HwPinConnector(ownerEntity),
-                        isUnordered: true);
+                        isVisible: true);
                 }
                 return hwPinConnectionsDescriptor;
             }
@@ -170,7 +170,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
                 {
                     variationPointDescriptor = new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>(nameof(VariationPoint), this,
                         owner => ((HwElementConnector)owner).variationPoint,
-                        (owner, value) => ((HwElementConnector)owner).variationPoint = value, ownerEntity => new VariationPoint(ownerEntity), true);
+                        (owner, value) => ((HwElementConnector)owner).variationPoint = value, ownerEntity => new VariationPoint(ownerEntity), isVisible: true);
                 }
                 return variationPointDescriptor;
             }

@@ -93,8 +93,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 					  setter: (owner, value) => {OpenAccessEnhancedSethwPinGroupContent((HwPinGroup)owner, value);},
  					  creator: (owner) => new HwPinGroupContent(((HwPinGroup)owner)),
 					  checks: checks,
-		  			  isUnique: true,
-					  useConstructor: true);
+		  			  isVisible: true,
+					  isMandatory: true);
 					hwPinGroupContentDescriptor = descr;
 				}
 				return hwPinGroupContentDescriptor;
@@ -124,8 +124,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 					  setter: (owner, value) => {OpenAccessEnhancedSetvariationPoint((HwPinGroup)owner, value);},
  					  creator: (owner) => new VariationPoint(((HwPinGroup)owner)),
 					  checks: checks,
-		  			  isUnique: true,
-					  useConstructor: false);
+		  			  isVisible: true,
+					  isMandatory: false);
 					variationPointDescriptor = descr;
 				}
 				return variationPointDescriptor;
@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 					getter: (owner) => OpenAccessEnhancedGethwTypeRef((HwPinGroup)owner),
 					setter: (owner, value) => {OpenAccessEnhancedSethwTypeRef((HwPinGroup)owner, value);},
 					checks: checks,
-					isUnique: true);
+					isVisible: true);
 					hwTypeRefDescriptor = descr;
 				}
 				return hwTypeRefDescriptor;
@@ -177,7 +177,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 						owner: 	this,
 						getter: (owner) => OpenAccessEnhancedGethwCategoryRefs((HwPinGroup)owner),
 						checks: checks,
-						isUnique: true);
+						isVisible: true);
 					hwCategoryRefsDesriptor = descr;
 				}
 				return hwCategoryRefsDesriptor;
@@ -201,7 +201,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 						getter: (owner) => OpenAccessEnhancedGethwAttributeValues((HwPinGroup)owner),
             			creator: (owner) => new HwAttributeValue(((HwPinGroup)owner)),
 						checks: checks,
-		     			isUnique: true);
+		     			isVisible: true);
 					hwAttributeValuesDescriptor = descr;
 				}
 				return hwAttributeValuesDescriptor;

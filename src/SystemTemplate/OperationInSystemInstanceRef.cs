@@ -1,15 +1,14 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 {
-   using System;
-   using System.Collections.Generic;
-   using System.ComponentModel;
-   using System.Xml;
+   using global::System;
+   using global::System.Collections.Generic;
+   using global::System.ComponentModel;
+   using global::System.Xml;
    using torneTec.SystemDesk.Entities.EntityFoundation;
    using torneTec.SystemDesk.Entities.EntityFoundation.Core;
    using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
    using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
    using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
    using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
    using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Composition;
    using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
@@ -17,8 +16,6 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
    using Telerik.OpenAccess.RT;
    using Telerik.OpenAccess.SPI;
    using Telerik.OpenAccess.SPI.dataobjects;
-   using Telerik.OpenAccess.SPI.tracking;
-   using Telerik.OpenAccess.SPI.transactionlevelcaching;
    
    /// <summary>
    /// The OperationInSystemInstanceRef class is used to reference a instance
@@ -111,7 +108,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
       /// <summary>
       /// Represents the ContextComponentRef relation role.
       /// </summary>
-      private System.Collections.Generic.IList<ObjectReference> contextComponentRef = new System.Collections.Generic.List<ObjectReference>();
+      private global::System.Collections.Generic.IList<ObjectReference> contextComponentRef = new global::System.Collections.Generic.List<ObjectReference>();
       
       /// <summary>
       /// Represents an ORListDescriptor for the ContextComponentRef relation role.
@@ -374,7 +371,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
       /// the consistency of the relation will be kept, otherwise not. 
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public static System.Collections.Generic.IList<ObjectReference> OpenAccessEnhancedGetcontextComponentRef(OperationInSystemInstanceRef owner)
+      public static global::System.Collections.Generic.IList<ObjectReference> OpenAccessEnhancedGetcontextComponentRef(OperationInSystemInstanceRef owner)
       {
          Telerik.OpenAccess.SPI.dataobjects.StateManager smgr = owner.OpenAccessEnhancedStateManager;
          if ((smgr != null))
@@ -400,7 +397,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
       /// the consistency of the relation will be kept, otherwise not. 
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public static void OpenAccessEnhancedSetcontextComponentRef(OperationInSystemInstanceRef owner, System.Collections.Generic.IList<ObjectReference> value)
+      public static void OpenAccessEnhancedSetcontextComponentRef(OperationInSystemInstanceRef owner, global::System.Collections.Generic.IList<ObjectReference> value)
       {
          Telerik.OpenAccess.SPI.dataobjects.StateManager smgr = owner.OpenAccessEnhancedStateManager;
          if ((smgr != null))
@@ -621,10 +618,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
          // composition reference, even though XML reads and writes the composition first. The
          // field name strings are resolved by reflection, so renaming a private field without
          // updating its string would make GetField return null.
-         fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("contextComponentRef", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, false, false, "ContextComponentRef");
-         fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("contextCompositionRef", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, false, false, "ContextCompositionRef");
-         fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("contextPortRef", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, false, false, "ContextPortRef");
-         fieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("targetOperationRef", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, false, false, "TargetOperationRef");
+         fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("contextComponentRef", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)), false, false, false, "ContextComponentRef");
+         fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("contextCompositionRef", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)), false, false, false, "ContextCompositionRef");
+         fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("contextPortRef", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)), false, false, false, "ContextPortRef");
+         fieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OperationInSystemInstanceRef).GetField("targetOperationRef", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)), false, false, false, "TargetOperationRef");
          // Registers this type with ARObject as its persistent base, and the private factory lets
          // the mapper create instances without an owner.
          Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OperationInSystemInstanceRef), null, fieldInfos, typeof(ARObject), new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OperationInSystemInstanceRef.OpenAccessEnhancedCreateInstance));

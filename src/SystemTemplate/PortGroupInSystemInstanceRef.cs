@@ -5,12 +5,10 @@ using System.ComponentModel;
 using System.Xml;
 
 using torneTec.SystemDesk.Entities.EntityFoundation;
-using torneTec.SystemDesk.Entities.EntityFoundation.Attributes;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate;
 using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Components;
@@ -401,9 +399,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
          // The array index of each field is its local slot number; reordering these entries
          // without changing the accessors and switches would map values to the wrong fields.
          PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new PersistentClassesRegistry.RegistryFieldInfo[3];            
-         fieldInfos[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(PortGroupInSystemInstanceRef).GetField("contextComponentRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextComponentRef");
-         fieldInfos[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(PortGroupInSystemInstanceRef).GetField("contextCompositionRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextCompositionRef");
-         fieldInfos[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(PortGroupInSystemInstanceRef).GetField("targetRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "TargetRef");
+         fieldInfos[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(PortGroupInSystemInstanceRef).GetField("contextComponentRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextComponentRef");
+         fieldInfos[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(PortGroupInSystemInstanceRef).GetField("contextCompositionRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextCompositionRef");
+         fieldInfos[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(PortGroupInSystemInstanceRef).GetField("targetRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "TargetRef");
          Type superclass = typeof(ARObject);
          Type baseClass = null;
          PersistentClassesRegistry.RegisterType(typeof(PortGroupInSystemInstanceRef), baseClass, fieldInfos, superclass, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));

@@ -9,9 +9,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-    using System;
-    using System.Collections.Generic;
-    using System.Xml;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Xml;
 
     /// <summary>
     /// Concrete implementation of ARObject class.
@@ -213,7 +213,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
         /// </summary>
         /// <param name="reader">XmlReader for reading the xml file</param>
         /// <param name="header">Common header informations of identifiables</param>
-        public override void ReadFromXml(System.Xml.XmlReader reader, IdentifiableHeader header)
+        public override void ReadFromXml(global::System.Xml.XmlReader reader, IdentifiableHeader header)
         {
             base.ReadFromXml(reader, header);
             // Each reference is cleared before its element is checked, so an element missing from

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
   using global::System.Collections;
   using global::System.Collections.Generic;
   using global::System.Xml;
-  using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.Build;
   using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.Chapters;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;

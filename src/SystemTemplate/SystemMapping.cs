@@ -7,7 +7,6 @@ using System.Xml;
 using torneTec.SystemDesk.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
 using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
-using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel.XrefTargetSubtypes;
 using torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
@@ -911,7 +910,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 {
                     // An unloaded field is fetched through the state manager. The current field
                     // value is passed along with the call.
-                    return (System.Collections.Generic.IList<DataMapping.DataMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.dataMappings);
+                    return (global::System.Collections.Generic.IList<DataMapping.DataMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.dataMappings);
                 }
             }
             // When the field is already loaded, or the object is unattached, the in-memory list is
@@ -960,7 +959,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 int fieldNumber = OpenAccessEnhancedInheritedFieldCount + 1;
                 if (!stateManager.IsLoaded(owner, fieldNumber))
                 {
-                    return (System.Collections.Generic.IList<ECUMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.ecuResourceMappings);
+                    return (global::System.Collections.Generic.IList<ECUMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.ecuResourceMappings);
                 }
             }
             return owner.ecuResourceMappings;
@@ -1004,7 +1003,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 int fieldNumber = OpenAccessEnhancedInheritedFieldCount + 2;
                 if (!stateManager.IsLoaded(owner, fieldNumber))
                 {
-                    return (System.Collections.Generic.IList<MappingConstraint>)stateManager.GetObjectField(owner, fieldNumber, owner.mappingConstraints);
+                    return (global::System.Collections.Generic.IList<MappingConstraint>)stateManager.GetObjectField(owner, fieldNumber, owner.mappingConstraints);
                 }
             }
             return owner.mappingConstraints;
@@ -1048,7 +1047,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 int fieldNumber = OpenAccessEnhancedInheritedFieldCount + 3;
                 if (!stateManager.IsLoaded(owner, fieldNumber))
                 {
-                    return (System.Collections.Generic.IList<PncMapping.PncMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.pncMappings);
+                    return (global::System.Collections.Generic.IList<PncMapping.PncMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.pncMappings);
                 }
             }
             return owner.pncMappings;
@@ -1092,7 +1091,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 int fieldNumber = OpenAccessEnhancedInheritedFieldCount + 4;
                 if (!stateManager.IsLoaded(owner, fieldNumber))
                 {
-                    return (System.Collections.Generic.IList<EcuResourceEstimation>)stateManager.GetObjectField(owner, fieldNumber, owner.resourceEstimations);
+                    return (global::System.Collections.Generic.IList<EcuResourceEstimation>)stateManager.GetObjectField(owner, fieldNumber, owner.resourceEstimations);
                 }
             }
             return owner.resourceEstimations;
@@ -1136,7 +1135,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 int fieldNumber = OpenAccessEnhancedInheritedFieldCount + 5;
                 if (!stateManager.IsLoaded(owner, fieldNumber))
                 {
-                    return (System.Collections.Generic.IList<SignalPathConstraint>)stateManager.GetObjectField(owner, fieldNumber, owner.signalPathConstraints);
+                    return (global::System.Collections.Generic.IList<SignalPathConstraint>)stateManager.GetObjectField(owner, fieldNumber, owner.signalPathConstraints);
                 }
             }
             return owner.signalPathConstraints;
@@ -1180,7 +1179,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 int fieldNumber = OpenAccessEnhancedInheritedFieldCount + 6;
                 if (!stateManager.IsLoaded(owner, fieldNumber))
                 {
-                    return (System.Collections.Generic.IList<SwcToImplMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.swImplMappings);
+                    return (global::System.Collections.Generic.IList<SwcToImplMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.swImplMappings);
                 }
             }
             return owner.swImplMappings;
@@ -1224,7 +1223,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
                 int fieldNumber = OpenAccessEnhancedInheritedFieldCount + 7;
                 if (!stateManager.IsLoaded(owner, fieldNumber))
                 {
-                    return (System.Collections.Generic.IList<SwcToEcuMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.swMappings);
+                    return (global::System.Collections.Generic.IList<SwcToEcuMapping>)stateManager.GetObjectField(owner, fieldNumber, owner.swMappings);
                 }
             }
             return owner.swMappings;

@@ -1,18 +1,18 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 {
-	using System;
-	using System.Collections;
-	using System.Collections.Generic;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Collections;
+	using global::System.Collections.Generic;
+	using global::System.ComponentModel;
 	using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Composition;
 	using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
-	using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.VariableDataPrototypeInSystemInstanceRefSubtypes;
 	using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 	using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
+	using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.OperationInSystemInstanceRefSubtypes;
 	using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-	using System.Xml;
+	using global::System.Xml;
 	using Telerik.OpenAccess;
 	
 
@@ -488,10 +488,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[VariableDataPrototypeInSystemInstanceRef.OpenAccessEnhancedSlotCount];
 			// The reflection lookup uses the private field name as a string, so renaming a backing
 			// field without updating this name breaks registration.
-			fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("contextComponentRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextComponentRef");
-			fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("contextCompositionRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextCompositionRef");
-			fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("contextPortRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextPortRef");
-			fields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("targetDataPrototypeRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "TargetDataPrototypeRef");
+			fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("contextComponentRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextComponentRef");
+			fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("contextCompositionRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextCompositionRef");
+			fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("contextPortRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "ContextPortRef");
+			fields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VariableDataPrototypeInSystemInstanceRef).GetField("targetDataPrototypeRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "TargetDataPrototypeRef");
 			// Registers this type with its base type and a factory so the runtime can create
 			// instances when loading from the store.
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VariableDataPrototypeInSystemInstanceRef), null, fields, typeof(torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject), new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(VariableDataPrototypeInSystemInstanceRef.OpenAccessEnhancedCreateInstance));

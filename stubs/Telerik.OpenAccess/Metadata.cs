@@ -10,7 +10,12 @@ namespace Telerik.OpenAccess.Metadata
   {
     public Type Type { get; set; }
     public Type BaseType { get; set; }
-    public IList<string> Fields { get; } = new List<string>();
+
+    /// <summary>Field name to column name.</summary>
+    public IDictionary<string, string> Fields { get; } = new Dictionary<string, string>();
+
+    /// <summary>Field name to SQL type, for the fields whose type is set by the mapping.</summary>
+    public IDictionary<string, string> SqlTypes { get; } = new Dictionary<string, string>();
   }
 
   /// <summary>The model the ORM works from.</summary>
@@ -38,6 +43,9 @@ namespace Telerik.OpenAccess.Metadata.Fluent
 
     /// <summary>Field name to column name.</summary>
     public IDictionary<string, string> Fields { get; } = new Dictionary<string, string>();
+
+    /// <summary>Field name to SQL type, for the fields whose type is set by the mapping.</summary>
+    public IDictionary<string, string> SqlTypes { get; } = new Dictionary<string, string>();
   }
 
   public class MappingConfiguration<T> : MappingConfiguration
@@ -59,9 +67,13 @@ namespace Telerik.OpenAccess.Metadata.Fluent
       foreach (MappingConfiguration mapping in this.PrepareMapping())
       {
         MetaPersistentType type = new MetaPersistentType { Type = mapping.ConfiguredType, BaseType = mapping.BaseType };
-        foreach (string field in mapping.Fields.Keys)
+        foreach (KeyValuePair<string, string> field in mapping.Fields)
         {
           type.Fields.Add(field);
+        }
+        foreach (KeyValuePair<string, string> sqlType in mapping.SqlTypes)
+        {
+          type.SqlTypes.Add(sqlType);
         }
         container.PersistentTypes.Add(type);
       }

@@ -8,6 +8,8 @@ namespace Telerik.OpenAccess
   [AttributeUsage(AttributeTargets.Class | AttributeTargets.Field, Inherited = false)]
   public sealed class PersistentAttribute : Attribute
   {
+    /// <summary>The name of the foreign key constraint of a persistent reference field.</summary>
+    public string ForeignKeyName { get; set; }
   }
 
   /// <summary>The identity of a stored object.</summary>

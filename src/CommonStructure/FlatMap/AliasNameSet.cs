@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml;
-using torneTec.SystemDesk.Entities.EntityFoundation.Access;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
@@ -12,10 +11,6 @@ using BaseElement = torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseEleme
 using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
-using torneTec.SystemDesk.Entities.AUTOSAR403.StandardizationTemplate;
-using torneTec.SystemDesk.Entities.AUTOSAR403.StandardizationTemplate.BlueprintMappingSubtypes;
 
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
 {

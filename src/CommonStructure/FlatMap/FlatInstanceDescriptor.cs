@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
     public class FlatInstanceDescriptor : Identifiable, IFlatInstanceDescriptor
     {
         
-        [SQLTypeMapping(SqlDataType.NVarchar, 128)]
+        [SQLTypeMapping(SqlDataType.NVarChar, 128)]
         private string role;
         
         private IPrimitiveDescriptor<string> roleDescriptor;

@@ -104,7 +104,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
                     {
 						int instancesIndex;
 						ARObject readObject = null;
-						readObject = reader.TryGetByShortName(this.Instances, childrenHeader.ShortName, out instancesIndex, false);
+						readObject = XmlReaderHelper.TryGetByShortName(this.Instances, childrenHeader.ShortName, out instancesIndex, false);
                         if (readObject == null)
                         {
                             readObject = (ARObject)this.Instances.AddNew();
@@ -140,7 +140,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
 
             // Runs on both the empty and the missing INSTANCES path, so reading XML without
             // instances clears the list.
-            reader.DeleteUntouched(this.Instances);
+            XmlReaderHelper.DeleteUntouched(this.Instances);
         }
 
         public override void WriteToXml(XmlWriter writer)

@@ -100,7 +100,13 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     }
 
     /// <summary>The compiled check, or null where there is none.</summary>
-    public static TDelegate CompileExpression<TDelegate>(Expression<TDelegate> expression) where TDelegate : class
+    public static Func<T, ElementCheckResult> CompileExpression<T>(Expression<Func<T, ElementCheckResult>> expression)
+    {
+      return expression == null ? null : expression.Compile();
+    }
+
+    /// <summary>The compiled check of a value, or null where there is none.</summary>
+    public static Func<T, TValue, ElementCheckResult> CompileExpression<T, TValue>(Expression<Func<T, TValue, ElementCheckResult>> expression)
     {
       return expression == null ? null : expression.Compile();
     }

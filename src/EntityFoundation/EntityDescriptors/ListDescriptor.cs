@@ -19,13 +19,13 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Func<BaseElement, ElementCheckResult> checkAdd;
     private readonly Func<BaseElement, I, ElementCheckResult> checkRemove;
 
-    public ListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<C>> getList, Checks checks, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int minOccurs = 0, int maxOccurs = int.MaxValue)
+    public ListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<C>> getter, Checks checks = null, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int lowerMultiplicity = 0, int upperMultiplicity = int.MaxValue)
       : base(propertyName, owner, isVisible)
     {
-      this.getList = getList;
+      this.getList = getter;
       this.mixedContent = mixedContent;
-      this.MinOccurs = minOccurs;
-      this.MaxOccurs = maxOccurs;
+      this.MinOccurs = lowerMultiplicity;
+      this.MaxOccurs = upperMultiplicity;
       this.checkAdd = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckAddExpression);
       this.checkRemove = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckRemoveExpression);
     }
@@ -192,10 +192,10 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Func<BaseElement, C> create;
     private readonly Func<BaseElement, ElementCheckResult> checkAddNew;
 
-    public CreateableListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<C>> getList, Func<BaseElement, C> create, Checks checks, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int minOccurs = 0, int maxOccurs = int.MaxValue)
-      : base(propertyName, owner, getList, checks, isVisible, mixedContent, minOccurs, maxOccurs)
+    public CreateableListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<C>> getter, Func<BaseElement, C> creator, Checks checks = null, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int lowerMultiplicity = 0, int upperMultiplicity = int.MaxValue)
+      : base(propertyName, owner, getter, checks, isVisible, mixedContent, lowerMultiplicity, upperMultiplicity)
     {
-      this.create = create;
+      this.create = creator;
       this.checkAddNew = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckAddNewExpression);
     }
 
@@ -233,12 +233,12 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Func<BaseElement, IList<ObjectReference>> getList;
     private readonly Func<BaseElement, I, ElementCheckResult> checkAdd;
 
-    public ORListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<ObjectReference>> getList, Checks checks, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int minOccurs = 0, int maxOccurs = int.MaxValue)
+    public ORListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<ObjectReference>> getter, Checks checks = null, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int lowerMultiplicity = 0, int upperMultiplicity = int.MaxValue)
       : base(propertyName, owner, isVisible)
     {
-      this.getList = getList;
-      this.MinOccurs = minOccurs;
-      this.MaxOccurs = maxOccurs;
+      this.getList = getter;
+      this.MinOccurs = lowerMultiplicity;
+      this.MaxOccurs = upperMultiplicity;
       this.checkAdd = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckAddExpression);
     }
 

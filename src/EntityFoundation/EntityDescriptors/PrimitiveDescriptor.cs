@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Action<BaseElement, T> setter;
     private readonly Func<BaseElement, T, ElementCheckResult> checkSet;
 
-    public PrimitiveDescriptor(string propertyName, BaseElement owner, Func<BaseElement, T> getter, Action<BaseElement, T> setter, Checks checks, bool isVisible = true, bool isMandatory = false)
+    public PrimitiveDescriptor(string propertyName, BaseElement owner, Func<BaseElement, T> getter, Action<BaseElement, T> setter, Checks checks = null, bool isVisible = true, bool isMandatory = false)
       : base(propertyName, owner, isVisible)
     {
       this.getter = getter;
@@ -72,12 +72,13 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Func<BaseElement, IList<T>> getList;
     private readonly Func<BaseElement, T, ElementCheckResult> checkAdd;
 
-    public PrimitiveListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<T>> getList, Checks checks, bool isVisible = true, int minOccurs = 0, int maxOccurs = int.MaxValue)
+    public PrimitiveListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<T>> getter, Checks checks = null, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int lowerMultiplicity = 0, int upperMultiplicity = int.MaxValue)
       : base(propertyName, owner, isVisible)
     {
-      this.getList = getList;
-      this.MinOccurs = minOccurs;
-      this.MaxOccurs = maxOccurs;
+      // Values take no part in a mixed content; the parameter keeps the list descriptors' form.
+      this.getList = getter;
+      this.MinOccurs = lowerMultiplicity;
+      this.MaxOccurs = upperMultiplicity;
       this.checkAdd = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckAddExpression);
     }
 

@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Action<BaseElement, C> setter;
     private readonly Func<BaseElement, ElementCheckResult> checkClear;
 
-    public PropertyDescriptor(string propertyName, BaseElement owner, Func<BaseElement, C> getter, Action<BaseElement, C> setter, Checks checks, bool isVisible = true, bool isMandatory = false)
+    public PropertyDescriptor(string propertyName, BaseElement owner, Func<BaseElement, C> getter, Action<BaseElement, C> setter, Checks checks = null, bool isVisible = true, bool isMandatory = false)
       : base(propertyName, owner, isVisible)
     {
       this.getter = getter;
@@ -101,10 +101,10 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Func<BaseElement, C> create;
     private readonly Func<BaseElement, ElementCheckResult> checkSetNew;
 
-    public CreateablePropertyDescriptor(string propertyName, BaseElement owner, Func<BaseElement, C> getter, Action<BaseElement, C> setter, Func<BaseElement, C> create, Checks checks, bool isVisible = true, bool isMandatory = false)
+    public CreateablePropertyDescriptor(string propertyName, BaseElement owner, Func<BaseElement, C> getter, Action<BaseElement, C> setter, Func<BaseElement, C> creator, Checks checks = null, bool isVisible = true, bool isMandatory = false)
       : base(propertyName, owner, getter, setter, checks, isVisible, isMandatory)
     {
-      this.create = create;
+      this.create = creator;
       this.checkSetNew = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckSetNewExpression);
     }
 
@@ -143,7 +143,7 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Action<BaseElement, ObjectReference> setter;
     private readonly Func<BaseElement, I, ElementCheckResult> checkSet;
 
-    public ORPropertyDescriptor(string propertyName, BaseElement owner, Func<BaseElement, ObjectReference> getter, Action<BaseElement, ObjectReference> setter, Checks checks, bool isVisible = true, bool isMandatory = false)
+    public ORPropertyDescriptor(string propertyName, BaseElement owner, Func<BaseElement, ObjectReference> getter, Action<BaseElement, ObjectReference> setter, Checks checks = null, bool isVisible = true, bool isMandatory = false)
       : base(propertyName, owner, isVisible)
     {
       this.getter = getter;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 
@@ -35,7 +36,7 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Xml
   public static class XmlReaderHelper
   {
     /// <summary>Moves past the current element (whole, if the reader stands on its start tag) or end tag.</summary>
-    public static void SkipOutToNext(XmlReader reader)
+    public static void SkipOutToNext(this XmlReader reader)
     {
       reader.Skip();
       reader.MoveToContent();
@@ -45,7 +46,7 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Xml
     /// Reads the start tag and SHORT-NAME of an identifiable and leaves the reader on the next
     /// child; null when the reader stands on an end tag, that is at the end of a container.
     /// </summary>
-    public static IdentifiableHeader ReadIdentifiableHeader(XmlReader reader)
+    public static IdentifiableHeader ReadIdentifiableHeader(this XmlReader reader)
     {
       if (reader.MoveToContent() != XmlNodeType.Element)
       {
@@ -69,13 +70,13 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Xml
     }
 
     /// <summary>The element of a list with the given short name, and its position.</summary>
-    public static BaseElement TryGetByShortName(IEnumerable list, string shortName, out int index)
+    public static ARObject TryGetByShortName(IEnumerable list, string shortName, out int index, bool ignoreCase = false)
     {
       index = 0;
       foreach (object item in list)
       {
-        BaseElement element = item as BaseElement;
-        if (element != null && ObjectReference.ShortNameOf(element) == shortName)
+        ARObject element = item as ARObject;
+        if (element != null && string.Equals(ObjectReference.ShortNameOf(element), shortName, ignoreCase ? System.StringComparison.OrdinalIgnoreCase : System.StringComparison.Ordinal))
         {
           return element;
         }
@@ -143,27 +144,21 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Xml
     }
 
     /// <summary>Reads an integer in any of the ARXML notations (decimal, 0x hex, 0b binary, 0 octal) and moves past it.</summary>
-    public static int? ReadCustomInt(XmlReader reader)
+    public static int ReadCustomInt(XmlReader reader)
     {
-      long? value = ReadNumber(reader);
-      return value.HasValue ? (int?)checked((int)value.Value) : null;
+      return checked((int)ReadNumber(reader));
     }
 
     /// <summary>Reads a non-negative integer in any of the ARXML notations and moves past it.</summary>
-    public static uint? ReadCustomUInt(XmlReader reader)
+    public static uint ReadCustomUInt(XmlReader reader)
     {
-      long? value = ReadNumber(reader);
-      return value.HasValue ? (uint?)checked((uint)value.Value) : null;
+      return checked((uint)ReadNumber(reader));
     }
 
-    private static long? ReadNumber(XmlReader reader)
+    private static long ReadNumber(XmlReader reader)
     {
       string text = reader.ReadElementContentAsString().Trim();
       reader.MoveToContent();
-      if (text.Length == 0)
-      {
-        return null;
-      }
       bool negative = text.StartsWith("-");
       string digits = text.TrimStart('-', '+');
       long value;

@@ -9,6 +9,10 @@ using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses
 {
+  public interface IARElement : IIdentifiable, torneTec.SystemDesk.Entities.EntityFoundation.IARElement
+  {
+  }
+
   /// <summary>A packageable element, stored in an ARXML file: a new one joins the file of its owner.</summary>
   [Persistent]
   [ContextID(101, 500, 4)]

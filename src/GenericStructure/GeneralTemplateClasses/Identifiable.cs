@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTempla
   /// <summary>A referrable with a UUID, written as the attribute of its start tag.</summary>
   [Persistent]
   [ContextID(101, 500, 3)]
-  public abstract class Identifiable : Referrable, IIdentifiable
+  public abstract class Identifiable : Referrable, IIdentifiable, torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef
   {
     [NonSerialized]
     private string uuid;

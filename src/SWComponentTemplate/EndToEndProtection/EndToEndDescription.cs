@@ -3,9 +3,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndPr
     using System;
     using System.Xml;
     using Entities.EntityFoundation;
-    using Entities.EntityFoundation.AssemblyTransfer;
     using Entities.EntityFoundation.Core;
-    using Entities.EntityFoundation.MSRConsole;
     using Entities.EntityFoundation.EntityDescriptors;
     using Entities.EntityFoundation.FoundationAttributes;
     using Entities.EntityFoundation.Xml;

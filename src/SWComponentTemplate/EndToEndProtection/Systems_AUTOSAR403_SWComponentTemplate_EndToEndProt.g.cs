@@ -14,12 +14,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndPr
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1;
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARPackageSubtypes.PackageableElementSubtypes;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.Entities.EntityFoundation.EntityDialects;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 

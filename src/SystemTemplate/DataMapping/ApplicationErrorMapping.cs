@@ -5,9 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-using torneTec.SystemDesk.Entities.EntityFoundation.Communication;
-using torneTec.SystemDesk.Entities.EntityFoundation.AttributedModel;
-using torneTec.SystemDesk.Entities.EntityFoundation.AttributedModel.Validation;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 
@@ -89,7 +86,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 		/// <summary>
 		/// Called upon initialization of the element (standard: import mode)
 		/// </summary>
-		public override void ReadFromXml(System.Xml.XmlReader reader, IdentifiableHeader header)
+		public override void ReadFromXml(global::System.Xml.XmlReader reader, IdentifiableHeader header)
 		{
 			base.ReadFromXml(reader, header);
 			// Any earlier reference is cleared first, so an element without SYSTEM-SIGNAL-REF ends
@@ -115,7 +112,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 		/// <summary>
 		/// Called to persist the element itself.
 		/// </summary>
-		public override void WriteToXml(System.Xml.XmlWriter writer)
+		public override void WriteToXml(global::System.Xml.XmlWriter writer)
 		{
 			base.WriteToXml(writer);
 

@@ -1,18 +1,15 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using torneTec.SystemDesk.Entities.EntityFoundation;
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.AbstractStructure.Identifiable;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.AbstractStructure.AtpStructureElements;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SwcBswMapping;
     using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
-    using System.Xml;
-    using System.IO;
+    using global::System.Xml;
+    using global::System.IO;
 
     /// <summary>
     /// Contains the client/server array parts of the mapping.
@@ -551,10 +548,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
         /// </summary>
         internal class ComplexTypeMappingDescriptor : torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.PropertyDescriptor<IClientServerCompositeTypeMapping, ClientServerCompositeTypeMapping>, ClientServerArrayElementMappingDescriptors.IComplexTypeMappingDescriptor, torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.IPropertyDescriptor<IClientServerCompositeTypeMapping>, torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.IBaseDescriptor, global::System.ComponentModel.INotifyPropertyChanged {
             
-            private readonly System.Func<BaseElement, ElementCheckResult> checkSetNewClientServerArrayTypeMapping;
-            private readonly System.Func<BaseElement, ElementCheckResult> checkSetNewClientServerRecordTypeMapping;
+            private readonly global::System.Func<BaseElement, ElementCheckResult> checkSetNewClientServerArrayTypeMapping;
+            private readonly global::System.Func<BaseElement, ElementCheckResult> checkSetNewClientServerRecordTypeMapping;
             #region Constructors
-            public ComplexTypeMappingDescriptor(string propertyName, BaseElement owner, System.Func<BaseElement, ClientServerCompositeTypeMapping> fieldGetter, System.Action<BaseElement, ClientServerCompositeTypeMapping> fieldSetter, ClientServerArrayElementMapping.ComplexTypeMappingDescriptor.ComplexTypeMappingChecks checks, bool IsVisible, bool isMandatory) : 
+            public ComplexTypeMappingDescriptor(string propertyName, BaseElement owner, global::System.Func<BaseElement, ClientServerCompositeTypeMapping> fieldGetter, global::System.Action<BaseElement, ClientServerCompositeTypeMapping> fieldSetter, ClientServerArrayElementMapping.ComplexTypeMappingDescriptor.ComplexTypeMappingChecks checks, bool IsVisible, bool isMandatory) : 
                     base(propertyName, owner, fieldGetter, fieldSetter, checks, IsVisible, isMandatory) {
                 // The checks are compiled once, here. Checks added to the checks object after this
                 // descriptor exists do not reach it.
@@ -565,7 +562,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             /// <summary>
             ///   Gets all delegates that can be used to create an element for this choice property.
             /// </summary>
-            public override System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreationDelegate> CreateableTypes {
+            public override global::System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreationDelegate> CreateableTypes {
                 get {
                     // One creation delegate is yielded per variant. Each pairs the creator with
                     // its pre-check.
@@ -707,8 +704,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             /// </summary>
             internal class ComplexTypeMappingChecks : torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.PropertyDescriptor<IClientServerCompositeTypeMapping, ClientServerCompositeTypeMapping>.Checks {
                 
-                private System.Linq.Expressions.Expression<System.Func<BaseElement, ElementCheckResult>> checkSetNewClientServerArrayTypeMapping;
-                private System.Linq.Expressions.Expression<System.Func<BaseElement, ElementCheckResult>> checkSetNewClientServerRecordTypeMapping;
+                private global::System.Linq.Expressions.Expression<global::System.Func<BaseElement, ElementCheckResult>> checkSetNewClientServerArrayTypeMapping;
+                private global::System.Linq.Expressions.Expression<global::System.Func<BaseElement, ElementCheckResult>> checkSetNewClientServerRecordTypeMapping;
                 /// <summary>
                 /// Allows to specify custom check expressions which are combined with the basic
                 /// checks that are performed for every getter and setter operation.
@@ -729,7 +726,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
                 /// <param name="customCheckSetNew">
                 /// Additional expression that need to be verified for the accessor.
                 /// </param>
-                internal void AddCheckSetNewClientServerArrayTypeMapping(System.Linq.Expressions.Expression<System.Func<BaseElement, ElementCheckResult>> customCheckSetNew) {
+                internal void AddCheckSetNewClientServerArrayTypeMapping(global::System.Linq.Expressions.Expression<global::System.Func<BaseElement, ElementCheckResult>> customCheckSetNew) {
                     // Each call adds to the checks already held instead of replacing them.
                     this.checkSetNewClientServerArrayTypeMapping = torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ExpressionHelper.CombineWithoutParam(this.checkSetNewClientServerArrayTypeMapping, customCheckSetNew);
                 }
@@ -759,7 +756,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
                 /// <param name="customCheckSetNew">
                 /// Additional expression that need to be verified for the accessor.
                 /// </param>
-                internal void AddCheckSetNewClientServerRecordTypeMapping(System.Linq.Expressions.Expression<System.Func<BaseElement, ElementCheckResult>> customCheckSetNew) {
+                internal void AddCheckSetNewClientServerRecordTypeMapping(global::System.Linq.Expressions.Expression<global::System.Func<BaseElement, ElementCheckResult>> customCheckSetNew) {
                     // This adds to the existing record checks rather than replacing them.
                     this.checkSetNewClientServerRecordTypeMapping = torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ExpressionHelper.CombineWithoutParam(this.checkSetNewClientServerRecordTypeMapping, customCheckSetNew);
                 }

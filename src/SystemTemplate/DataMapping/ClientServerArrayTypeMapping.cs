@@ -3,9 +3,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-    using System;
-    using System.Collections.Generic;
-    using System.Xml;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Xml;
     using Telerik.OpenAccess;
     
     /// <summary>
@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
         /// Backing list for the descriptor; it is never null, so Count and enumeration work on a
         /// fresh object.
         /// </summary>
-        private System.Collections.Generic.IList<ClientServerArrayElementMapping> arrayElementMappings = new System.Collections.Generic.List<ClientServerArrayElementMapping>();
+        private global::System.Collections.Generic.IList<ClientServerArrayElementMapping> arrayElementMappings = new global::System.Collections.Generic.List<ClientServerArrayElementMapping>();
         
         public torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<IClientServerArrayElementMapping> ArrayElementMappings {
             get {
@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             return new ClientServerArrayTypeMapping(this, newOwner, copyProtocol);
         }
         
-        public override void ReadFromXml(System.Xml.XmlReader reader, torneTec.SystemDesk.Entities.EntityFoundation.Xml.IdentifiableHeader header) {
+        public override void ReadFromXml(global::System.Xml.XmlReader reader, torneTec.SystemDesk.Entities.EntityFoundation.Xml.IdentifiableHeader header) {
             // The base must read first because ARGUMENT-REF comes before ARRAY-ELEMENT-MAPPINGS in
             // the XML.
             base.ReadFromXml(reader, header);
@@ -92,7 +92,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             }
         }
         
-        public override void WriteToXml(System.Xml.XmlWriter writer) {
+        public override void WriteToXml(global::System.Xml.XmlWriter writer) {
             base.WriteToXml(writer);
             // An empty list writes no wrapper element, which matches the reader leaving the list
             // empty when the element is absent.

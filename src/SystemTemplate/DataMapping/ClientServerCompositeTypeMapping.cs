@@ -4,8 +4,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-    using System;
-    using System.Xml;
+    using global::System;
+    using global::System.Xml;
     using Telerik.OpenAccess;
     
     /// <summary>
@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             }
         }
         
-        public override void ReadFromXml(System.Xml.XmlReader reader, torneTec.SystemDesk.Entities.EntityFoundation.Xml.IdentifiableHeader header) {
+        public override void ReadFromXml(global::System.Xml.XmlReader reader, torneTec.SystemDesk.Entities.EntityFoundation.Xml.IdentifiableHeader header) {
             base.ReadFromXml(reader, header);
             // Clearing first means that a missing ARGUMENT-REF element leaves the reference empty
             // instead of keeping an earlier value.
@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             }
         }
         
-        public override void WriteToXml(System.Xml.XmlWriter writer) {
+        public override void WriteToXml(global::System.Xml.XmlWriter writer) {
             base.WriteToXml(writer);
             if ((this.argumentRef != null)) {
                 // A reference without an export path is skipped, so only references that carry a

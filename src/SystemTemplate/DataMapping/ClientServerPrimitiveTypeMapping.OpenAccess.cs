@@ -8,8 +8,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 	using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 	using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 
-	using System.Reflection;
-	using System.ComponentModel;
+	using global::System.Reflection;
+	using global::System.ComponentModel;
 
 	[Persistent, ContextID(101, 500, 132)]
 	public partial class ClientServerPrimitiveTypeMapping
@@ -155,8 +155,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 
 			// The registration passes ARObject as the CLR base type and null as the persistent
 			// base type.
-			System.Type baseType = typeof(torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject);
-			System.Type persistentBaseType = null;
+			global::System.Type baseType = typeof(torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject);
+			global::System.Type persistentBaseType = null;
 			PersistentClassesRegistry.RegisterType(typeof(ClientServerPrimitiveTypeMapping), persistentBaseType, fields, baseType, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 

@@ -1,7 +1,7 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
-	using System;
-	using System.Xml;
+	using global::System;
+	using global::System.Xml;
 
 	using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 				torneTec.SystemDesk.Entities.EntityFoundation.Core.ARPathExportInformation exportInformation = refState.ExportInformation;
 				// A reference with no export path is left out entirely rather than written as an
 				// empty element.
-				if (!(System.String.IsNullOrEmpty(exportInformation.Path)))
+				if (!(global::System.String.IsNullOrEmpty(exportInformation.Path)))
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.WriteObjectReference(writer, OpenAccessEnhancedGetargumentRef(this), "ARGUMENT-REF");
 				}
@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 			// Written after ARGUMENT-REF to match the read order.
 			if (OpenAccessEnhancedGetsystemSignalRef(this) != null)
 			{
-				if (!(System.String.IsNullOrEmpty(OpenAccessEnhancedGetsystemSignalRef(this).ReferenceState.ExportInformation.Path)))
+				if (!(global::System.String.IsNullOrEmpty(OpenAccessEnhancedGetsystemSignalRef(this).ReferenceState.ExportInformation.Path)))
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.WriteObjectReference(writer, OpenAccessEnhancedGetsystemSignalRef(this), "SYSTEM-SIGNAL-REF");
 				}

@@ -1,10 +1,10 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Linq.Expressions;
-    using System.Xml;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Linq.Expressions;
+    using global::System.Xml;
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
     using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;
@@ -355,10 +355,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
             // 10 inherited fields, complexTypeMapping becomes field 11.
             OpenAccessEnhancedInheritedFieldCount = ARObject.OpenAccessEnhancedGetManagedFieldCount();
             PersistentClassesRegistry.RegistryFieldInfo[] fieldRegistry = new PersistentClassesRegistry.RegistryFieldInfo[4];
-            fieldRegistry[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("applicationRecordElementRef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ApplicationRecordElementRef");
-            fieldRegistry[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("complexTypeMapping", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ComplexTypeMapping");
-            fieldRegistry[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("implementationRecordElementRef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ImplementationRecordElementRef");
-            fieldRegistry[3] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("systemSignalRef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "SystemSignalRef");
+            fieldRegistry[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("applicationRecordElementRef", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "ApplicationRecordElementRef");
+            fieldRegistry[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("complexTypeMapping", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "ComplexTypeMapping");
+            fieldRegistry[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("implementationRecordElementRef", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "ImplementationRecordElementRef");
+            fieldRegistry[3] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ClientServerRecordElementMapping).GetField("systemSignalRef", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SystemSignalRef");
             Type baseType = typeof(ARObject);
             Type securityBaseType = null;
             PersistentClassesRegistry.RegisterType(typeof(ClientServerRecordElementMapping), securityBaseType, fieldRegistry, baseType, OpenAccessEnhancedCreateInstance);
@@ -367,7 +367,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// <summary>
         /// Get the count of managed fields by this class
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
             // Subclasses use this total as their own offset, so changing the 4 here shifts the
@@ -380,7 +380,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// </summary>
         /// <param name="stateManager">state manager take care of this instance</param>
         /// <param name="id">object identity</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
         {
             ClientServerRecordElementMapping pc = new ClientServerRecordElementMapping();
@@ -393,7 +393,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Create a new instance of this class with state manager.
         /// </summary>
         /// <param name="stateManager">state manager take care of this instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
             ClientServerRecordElementMapping pc = new ClientServerRecordElementMapping();
@@ -405,7 +405,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// <summary>
         /// Shallow clone this object.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         protected override object OpenAccessEnhancedMemberwiseClone()
         {
             ClientServerRecordElementMapping pc = (ClientServerRecordElementMapping)base.OpenAccessEnhancedMemberwiseClone();
@@ -418,7 +418,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide applicationRecordElementRef without checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static ObjectReference OpenAccessEnhancedGetapplicationRecordElementRef(ClientServerRecordElementMapping owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -445,7 +445,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide applicationRecordElementRef withoud checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetapplicationRecordElementRef(ClientServerRecordElementMapping owner, ObjectReference value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -463,7 +463,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide complexTypeMapping without checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static ClientServerCompositeTypeMapping OpenAccessEnhancedGetcomplexTypeMapping(ClientServerRecordElementMapping owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -487,7 +487,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide complexTypeMapping withoud checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetcomplexTypeMapping(ClientServerRecordElementMapping owner, ClientServerCompositeTypeMapping value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -503,7 +503,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide implementationRecordElementRef without checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static ObjectReference OpenAccessEnhancedGetimplementationRecordElementRef(ClientServerRecordElementMapping owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -527,7 +527,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide implementationRecordElementRef withoud checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetimplementationRecordElementRef(ClientServerRecordElementMapping owner, ObjectReference value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -543,7 +543,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide systemSignalRef without checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static ObjectReference OpenAccessEnhancedGetsystemSignalRef(ClientServerRecordElementMapping owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -567,7 +567,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Provide systemSignalRef withoud checking on this class with open access enhanced.
         /// </summary>
         /// <param name="owner">current instance</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetsystemSignalRef(ClientServerRecordElementMapping owner, ObjectReference value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -579,7 +579,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
             owner.systemSignalRef = value;
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
         {
             return new ClientServerRecordElementMapping();
@@ -587,7 +587,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 
         #endregion
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override void OpenAccessEnhancedReplaceField(int fieldNumber)
         {
             // The incoming absolute field number is turned back into a local slot; numbers outside
@@ -612,7 +612,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
             }
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override void OpenAccessEnhancedProvideField(int fieldNumber)
         {
             switch (fieldNumber - ClientServerRecordElementMapping.OpenAccessEnhancedInheritedFieldCount)

@@ -1,8 +1,8 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Xml;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Xml;
     using Telerik.OpenAccess;
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;

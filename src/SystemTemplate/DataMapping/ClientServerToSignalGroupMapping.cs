@@ -4,7 +4,6 @@ using System.Linq.Expressions;
 using System.Xml;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ElementDescriptorHandlers;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;

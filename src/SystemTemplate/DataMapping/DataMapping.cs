@@ -1,9 +1,9 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
     #region Using Directives
-using System.Linq;
-    using System;
-    using System.Xml;
+using global::System.Linq;
+    using global::System;
+    using global::System.Xml;
     using Telerik.OpenAccess;
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
@@ -317,8 +317,8 @@ using System.Linq;
 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] infos2 =
 				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[2]
 				{
-					new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(DataMapping).GetField("introduction", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Introduction"),
-					new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(DataMapping).GetField("variationPoint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "VariationPoint")
+					new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(DataMapping).GetField("introduction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Introduction"),
+					new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(DataMapping).GetField("variationPoint", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "VariationPoint")
 				};		
 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(DataMapping), null, infos2, typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject), null);
 		}

@@ -1,12 +1,8 @@
-using torneTec.SystemDesk.Entities.AUTOSAR403.DesignContent.CoreCommunication;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
-using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SystemMapping;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-using torneTec.SystemDesk.Entities.EntityFoundation.EntityData;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.Entities.EntityFoundation.Validation;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 using System;
 using System.Xml;

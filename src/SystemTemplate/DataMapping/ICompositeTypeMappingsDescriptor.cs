@@ -1,9 +1,7 @@
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ElementDescriptorHandlers;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-using torneTec.SystemDesk.Entities.EntityFoundation.Enums;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
 

@@ -1,10 +1,10 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
-    using System;
-    using System.ComponentModel;
-    using System.Globalization;
-    using System.Reflection;
-    using System.Xml;
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Globalization;
+    using global::System.Reflection;
+    using global::System.Xml;
 
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.RT;

@@ -8,7 +8,6 @@ using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 using System.Xml;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 using Telerik.OpenAccess;
-using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SystemStructure;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping

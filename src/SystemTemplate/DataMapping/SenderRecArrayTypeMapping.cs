@@ -1,18 +1,14 @@
 using System;
 using System.Collections.Generic;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-using torneTec.SystemDesk.Entities.EntityFoundation.DataTypes;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 using Telerik.OpenAccess;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralStructure;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 using System.Collections;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.FieldHandlers;
 using System.Xml;
-using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SystemStructure;
 
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
@@ -38,7 +34,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Only for the ORM; bypasses the owner, so the list initializer above is the only setup
         /// such instances get.
         /// </summary>
-        [System.Obsolete("Only ORM purposes")]
+        [global::System.Obsolete("Only ORM purposes")]
         protected SenderRecArrayTypeMapping()
         {
         }

@@ -1,15 +1,11 @@
 using System;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-using torneTec.SystemDesk.Entities.EntityFoundation.DataTypes;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 using Telerik.OpenAccess;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralStructure;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.FieldHandlers;
-using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SystemStructure;
 
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
@@ -29,7 +25,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
         /// Parameterless constructor kept only so the ORM can materialize persisted instances;
         /// application code should use the owner or copy constructors.
         /// </summary>
-        [System.Obsolete("Only ORM purposes")]
+        [global::System.Obsolete("Only ORM purposes")]
         protected SenderRecCompositeTypeMapping()
         {
         }

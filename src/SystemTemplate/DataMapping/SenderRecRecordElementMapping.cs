@@ -549,11 +549,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
     
     internal class ComplexTypeMappingDescriptor : torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.PropertyDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.ISenderRecCompositeTypeMapping, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderRecCompositeTypeMapping>, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderRecRecordElementMappingDescriptors.IComplexTypeMappingDescriptor
     {
-      private readonly System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> checkSetNewSenderRecArrayTypeMapping;
+      private readonly global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> checkSetNewSenderRecArrayTypeMapping;
       
-      private readonly System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> checkSetNewSenderRecRecordTypeMapping;
+      private readonly global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> checkSetNewSenderRecRecordTypeMapping;
       
-      public ComplexTypeMappingDescriptor(string propertyName, torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement owner, System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderRecCompositeTypeMapping> fieldGetter, System.Action<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderRecCompositeTypeMapping> fieldSetter, SenderRecRecordElementMapping.ComplexTypeMappingDescriptor.ComplexTypeMappingChecks checks, bool IsVisible, bool isMandatory) : 
+      public ComplexTypeMappingDescriptor(string propertyName, torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement owner, global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderRecCompositeTypeMapping> fieldGetter, global::System.Action<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderRecCompositeTypeMapping> fieldSetter, SenderRecRecordElementMapping.ComplexTypeMappingDescriptor.ComplexTypeMappingChecks checks, bool IsVisible, bool isMandatory) : 
         base(propertyName, owner, fieldGetter, fieldSetter, checks, IsVisible, isMandatory)
       {
         // The compiled check delegates are captured once, when the descriptor is built. Checks
@@ -566,7 +566,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
       /// This lists the two concrete mapping types that may be created for ComplexTypeMapping, each
       /// paired with its creation call and its precondition check.
       /// </summary>
-      public override System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreationDelegate> CreateableTypes
+      public override global::System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreationDelegate> CreateableTypes
       {
         get
         {
@@ -623,18 +623,18 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 
       internal class ComplexTypeMappingChecks : torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.PropertyDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.ISenderRecCompositeTypeMapping, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderRecCompositeTypeMapping>.Checks
       {
-        private System.Linq.Expressions.Expression<System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> checkSetNewSenderRecArrayTypeMapping;
+        private global::System.Linq.Expressions.Expression<global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> checkSetNewSenderRecArrayTypeMapping;
         
-        private System.Linq.Expressions.Expression<System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> checkSetNewSenderRecRecordTypeMapping;
+        private global::System.Linq.Expressions.Expression<global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> checkSetNewSenderRecRecordTypeMapping;
 
-        internal void AddCheckSetNewSenderRecArrayTypeMapping(System.Linq.Expressions.Expression<System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> customCheckSetNew)
+        internal void AddCheckSetNewSenderRecArrayTypeMapping(global::System.Linq.Expressions.Expression<global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> customCheckSetNew)
         {
           // Each added check is combined with the earlier ones rather than replacing them, so
           // every registered condition applies.
           this.checkSetNewSenderRecArrayTypeMapping = torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ExpressionHelper.CombineWithoutParam(this.checkSetNewSenderRecArrayTypeMapping, customCheckSetNew);
         }
 
-        internal System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> CheckSetNewSenderRecArrayTypeMapping
+        internal global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> CheckSetNewSenderRecArrayTypeMapping
         {
           get
           {
@@ -644,12 +644,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
           }
         }
 
-        internal void AddCheckSetNewSenderRecRecordTypeMapping(System.Linq.Expressions.Expression<System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> customCheckSetNew)
+        internal void AddCheckSetNewSenderRecRecordTypeMapping(global::System.Linq.Expressions.Expression<global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult>> customCheckSetNew)
         {
           this.checkSetNewSenderRecRecordTypeMapping = torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ExpressionHelper.CombineWithoutParam(this.checkSetNewSenderRecRecordTypeMapping, customCheckSetNew);
         }
 
-        internal System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> CheckSetNewSenderRecRecordTypeMapping
+        internal global::System.Func<torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement, torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult> CheckSetNewSenderRecRecordTypeMapping
         {
           get
           {

@@ -3,9 +3,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-    using System;
-    using System.ComponentModel;
-    using System.Xml;
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Xml;
 
     /// <summary>
     /// Persistent mapping of a record-typed sender/receiver data element. It adds an ordered list
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             return new SenderRecRecordTypeMapping(this, newOwner, copyProtocol);
         }
 
-        public override void ReadFromXml(System.Xml.XmlReader reader, IdentifiableHeader header)
+        public override void ReadFromXml(global::System.Xml.XmlReader reader, IdentifiableHeader header)
         {
             base.ReadFromXml(reader, header);
 
@@ -88,7 +88,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             }
         }
 
-        public override void WriteToXml(System.Xml.XmlWriter writer)
+        public override void WriteToXml(global::System.Xml.XmlWriter writer)
         {
             base.WriteToXml(writer);
 
@@ -119,7 +119,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
         static readonly int OpenAccessEnhancedInheritedFieldCount;
         static readonly int OpenAccessEnhancedSlotCount; /* slot for each direct complex property */
 
-        private System.Collections.Generic.IList<SenderRecRecordElementMapping> recordElementMappings = new System.Collections.Generic.List<SenderRecRecordElementMapping>(); /* Field to Property Map */
+        private global::System.Collections.Generic.IList<SenderRecRecordElementMapping> recordElementMappings = new global::System.Collections.Generic.List<SenderRecRecordElementMapping>(); /* Field to Property Map */
 
         
         [Obsolete("Only ORM purposes")]
@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
         protected SenderRecRecordTypeMapping(SenderRecRecordTypeMapping source, torneTec.SystemDesk.Entities.EntityFoundation.Core.IBaseElement newOwner, torneTec.SystemDesk.Entities.EntityFoundation.Core.ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol) { }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static System.Collections.Generic.IList<SenderRecRecordElementMapping> OpenAccessEnhancedGetrecordElementMappings(SenderRecRecordTypeMapping owner)
+        public static global::System.Collections.Generic.IList<SenderRecRecordElementMapping> OpenAccessEnhancedGetrecordElementMappings(SenderRecRecordTypeMapping owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager osm = owner.OpenAccessEnhancedStateManager;
             if (osm != null)
@@ -142,14 +142,14 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
                 // it. A detached object returns the plain field.
                 if (!osm.IsLoaded(owner, fieldIndex))
                 {
-                    return (System.Collections.Generic.IList<SenderRecRecordElementMapping>)osm.GetObjectField(owner, fieldIndex, owner.recordElementMappings);
+                    return (global::System.Collections.Generic.IList<SenderRecRecordElementMapping>)osm.GetObjectField(owner, fieldIndex, owner.recordElementMappings);
                 }
             }
             return owner.recordElementMappings;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetrecordElementMappings(SenderRecRecordTypeMapping owner, System.Collections.Generic.IList<SenderRecRecordElementMapping> value)
+        public static void OpenAccessEnhancedSetrecordElementMappings(SenderRecRecordTypeMapping owner, global::System.Collections.Generic.IList<SenderRecRecordElementMapping> value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager osm = owner.OpenAccessEnhancedStateManager;
             if (osm != null)
@@ -173,7 +173,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    this.recordElementMappings = (System.Collections.Generic.IList<SenderRecRecordElementMapping>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    this.recordElementMappings = (global::System.Collections.Generic.IList<SenderRecRecordElementMapping>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 default:
                     base.OpenAccessEnhancedReplaceField(fieldNumber);
@@ -211,7 +211,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // The field name string must match the private field exactly, because it is looked up
             // by reflection. A rename leaves GetField returning null.
-            fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderRecRecordTypeMapping).GetField("recordElementMappings", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),
+            fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderRecRecordTypeMapping).GetField("recordElementMappings", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
                 false,false,false,
                 "RecordElementMappings");
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SenderRecRecordTypeMapping), null, fieldInfos, typeof(SenderRecCompositeTypeMapping), new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));

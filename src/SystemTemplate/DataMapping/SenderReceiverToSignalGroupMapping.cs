@@ -5,11 +5,7 @@ using System.ComponentModel;
 
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Entities.EntityFoundation;
-using torneTec.SystemDesk.Entities.EntityFoundation.EntityGenericity;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-using torneTec.SystemDesk.Entities.EntityFoundation.TransactionSupport;
-using torneTec.SystemDesk.Entities.EntityFoundation.Services;
-using torneTec.SystemDesk.Entities.EntityFoundation.Attributes;
 using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
@@ -521,9 +517,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 			var fieldData = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[3];
 			// The field names are looked up by reflection. Renaming a backing field without
 			// updating the string here makes GetField return null.
-			fieldData[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderReceiverToSignalGroupMapping).GetField("dataElementIref", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "DataElementIref");
-			fieldData[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderReceiverToSignalGroupMapping).GetField("signalGroupRef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "SignalGroupRef");
-			fieldData[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderReceiverToSignalGroupMapping).GetField("typeMapping", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "TypeMapping");
+			fieldData[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderReceiverToSignalGroupMapping).GetField("dataElementIref", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "DataElementIref");
+			fieldData[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderReceiverToSignalGroupMapping).GetField("signalGroupRef", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SignalGroupRef");
+			fieldData[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SenderReceiverToSignalGroupMapping).GetField("typeMapping", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "TypeMapping");
 			Type baseType = typeof(DataMapping);
 			Type metaType = null;
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderReceiverToSignalGroupMapping), metaType, fieldData, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
@@ -659,18 +655,18 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
                 /// <summary>
                 /// CheckSetNew for the SetNewSenderRecArrayTypeMapping Method
                 /// </summary>
-                System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> checkSetNewSenderRecArrayTypeMapping = null;
+                global::System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> checkSetNewSenderRecArrayTypeMapping = null;
 
                 /// <summary>
                 /// CheckSetNew for the SetNewSenderRecRecordTypeMapping Method
                 /// </summary>
-                System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> checkSetNewSenderRecRecordTypeMapping = null;
+                global::System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> checkSetNewSenderRecRecordTypeMapping = null;
 
                 /// <summary>
                 /// AddCheckSetNew for the SetNewSenderRecArrayTypeMapping Method
                 /// </summary>
                 /// <param name="customCheckSetNew">New check method for the SetNew method</param>
-                internal void AddCheckSetNewSenderRecArrayTypeMapping(System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> customCheckSetNew)
+                internal void AddCheckSetNewSenderRecArrayTypeMapping(global::System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> customCheckSetNew)
                 {
                     // Each added check is combined with the ones already stored, so registering
                     // several checks accumulates them.
@@ -688,7 +684,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
                 /// AddCheckSetNew for the SetNewSenderRecRecordTypeMapping Method
                 /// </summary>
                 /// <param name="customCheckSetNew">New check method for the SetNew method</param>
-                internal void AddCheckSetNewSenderRecRecordTypeMapping(System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> customCheckSetNew)
+                internal void AddCheckSetNewSenderRecRecordTypeMapping(global::System.Linq.Expressions.Expression<Func<BaseElement, ElementCheckResult>> customCheckSetNew)
                 {
                     checkSetNewSenderRecRecordTypeMapping = ExpressionHelper.CombineWithoutParam(checkSetNewSenderRecRecordTypeMapping, customCheckSetNew);
                 }

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
 public partial class SenderReceiverToSignalMapping
 {
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public static torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.VariableDataPrototypeInSystemInstanceRef OpenAccessEnhancedGetdataElementIref(SenderReceiverToSignalMapping owner)
 {
     Telerik.OpenAccess.SPI.dataobjects.StateManager m = owner.OpenAccessEnhancedStateManager;
@@ -29,7 +29,7 @@ public static torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.VariableDat
     return owner.dataElementIref;
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public static void OpenAccessEnhancedSetdataElementIref(SenderReceiverToSignalMapping owner, torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.VariableDataPrototypeInSystemInstanceRef value)
 {
     Telerik.OpenAccess.SPI.dataobjects.StateManager m = owner.OpenAccessEnhancedStateManager;
@@ -45,7 +45,7 @@ public static void OpenAccessEnhancedSetdataElementIref(SenderReceiverToSignalMa
     }
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public static torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference OpenAccessEnhancedGetsystemSignalRef(SenderReceiverToSignalMapping owner)
 {
     Telerik.OpenAccess.SPI.dataobjects.StateManager m = owner.OpenAccessEnhancedStateManager;
@@ -64,7 +64,7 @@ public static torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference
     return owner.systemSignalRef;
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public static void OpenAccessEnhancedSetsystemSignalRef(SenderReceiverToSignalMapping owner, torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference value)
 {
     Telerik.OpenAccess.SPI.dataobjects.StateManager m = owner.OpenAccessEnhancedStateManager;
@@ -83,7 +83,7 @@ public static void OpenAccessEnhancedSetsystemSignalRef(SenderReceiverToSignalMa
 private static readonly int OpenAccessEnhancedInheritedFieldCount;
 private static readonly int OpenAccessEnhancedSlotCount;
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public override void OpenAccessEnhancedReplaceField(int fieldNumber)
 {
     // Subtracting the inherited count turns the absolute field number into this class's local
@@ -102,7 +102,7 @@ public override void OpenAccessEnhancedReplaceField(int fieldNumber)
     }
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public override void OpenAccessEnhancedProvideField(int fieldNumber)
 {
     // Same local-slot mapping as ReplaceField; both switches must list the fields in the same
@@ -121,13 +121,13 @@ public override void OpenAccessEnhancedProvideField(int fieldNumber)
     }
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
 {
     return new SenderReceiverToSignalMapping();
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 static SenderReceiverToSignalMapping()
 {
     // Must equal the number of entries in the fields array and the constant added in
@@ -139,8 +139,8 @@ static SenderReceiverToSignalMapping()
     Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[2];
     // The reflected name must match the private field exactly, or GetField returns null for this
     // entry.
-    fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderReceiverToSignalMapping).GetField("dataElementIref", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "DataElementIref");
-    fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderReceiverToSignalMapping).GetField("systemSignalRef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "SystemSignalRef");
+    fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderReceiverToSignalMapping).GetField("dataElementIref", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "DataElementIref");
+    fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.SenderReceiverToSignalMapping).GetField("systemSignalRef", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SystemSignalRef");
     Type baseType = typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping.DataMapping);
     Type interf = null;
     // Registers the type with its base type and factory so the runtime can build instances without
@@ -148,7 +148,7 @@ static SenderReceiverToSignalMapping()
     Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SenderReceiverToSignalMapping), interf, fields, baseType, OpenAccessEnhancedCreateInstance);
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public static int OpenAccessEnhancedGetManagedFieldCount()
 {
     // Subclasses add their own fields on top of this total, so it counts the base fields plus the
@@ -162,7 +162,7 @@ public static int OpenAccessEnhancedGetManagedFieldCount()
 /// <param name="stateManager">The state manager to be asociated with new instance.</param>
 /// <param name="id">The identifier of the newly instantiated object.</param>
 /// <returns>A new persistence capable object.</returns>
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
 {
     SenderReceiverToSignalMapping instance = new SenderReceiverToSignalMapping();
@@ -178,7 +178,7 @@ public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccess
 /// </summary>
 /// <param name="stateManager">The state manager to be associated with new instance.</param>
 /// <returns>A new persistence capable instance.</returns>
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 {
     SenderReceiverToSignalMapping instance = new SenderReceiverToSignalMapping();
@@ -187,7 +187,7 @@ public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccess
     return instance;
 }
 
-[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 protected override object OpenAccessEnhancedMemberwiseClone()
 {
     SenderReceiverToSignalMapping clone = (SenderReceiverToSignalMapping)base.OpenAccessEnhancedMemberwiseClone();

@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
                     CreateablePropertyDescriptor<IVariableDataPrototypeInSystemInstanceRef, VariableDataPrototypeInSystemInstanceRef>.Checks descriptor = new CreateablePropertyDescriptor<IVariableDataPrototypeInSystemInstanceRef, VariableDataPrototypeInSystemInstanceRef>.Checks();
                     // The factory builds a new instance ref owned by this mapping; SetNew uses it
                     // when the XML contains the element but no value exists yet.
-                    dataElementIrefDescriptor = new CreateablePropertyDescriptor<IVariableDataPrototypeInSystemInstanceRef, VariableDataPrototypeInSystemInstanceRef>("DataElementIref", this, (owner) => { return OpenAccessEnhancedGetdataElementIref(((SenderReceiverToSignalMapping)owner)); }, (owner, value) => { OpenAccessEnhancedSetdataElementIref(((SenderReceiverToSignalMapping)owner), value); }, (owner) => { return new VariableDataPrototypeInSystemInstanceRef((SenderReceiverToSignalMapping)owner); }, descriptor, isManualCheckIn:true, hasWriteAtomicContent:true);
+                    dataElementIrefDescriptor = new CreateablePropertyDescriptor<IVariableDataPrototypeInSystemInstanceRef, VariableDataPrototypeInSystemInstanceRef>("DataElementIref", this, (owner) => { return OpenAccessEnhancedGetdataElementIref(((SenderReceiverToSignalMapping)owner)); }, (owner, value) => { OpenAccessEnhancedSetdataElementIref(((SenderReceiverToSignalMapping)owner), value); }, (owner) => { return new VariableDataPrototypeInSystemInstanceRef((SenderReceiverToSignalMapping)owner); }, descriptor, isVisible:true, isMandatory:true);
                 }
                 return dataElementIrefDescriptor;
             }
@@ -46,7 +46,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
                 if (systemSignalRefDescriptor == null)
                 {
                     ORPropertyDescriptor<ISystemSignal>.Checks descriptor = new ORPropertyDescriptor<ISystemSignal>.Checks();
-                    systemSignalRefDescriptor = new ORPropertyDescriptor<ISystemSignal>("SystemSignalRef", this, (owner) => { return OpenAccessEnhancedGetsystemSignalRef(((SenderReceiverToSignalMapping)owner)); }, (owner, value) => { OpenAccessEnhancedSetsystemSignalRef(((SenderReceiverToSignalMapping)owner), value); }, descriptor, isManualCheckIn:true, hasWriteAtomicContent:true);
+                    systemSignalRefDescriptor = new ORPropertyDescriptor<ISystemSignal>("SystemSignalRef", this, (owner) => { return OpenAccessEnhancedGetsystemSignalRef(((SenderReceiverToSignalMapping)owner)); }, (owner, value) => { OpenAccessEnhancedSetsystemSignalRef(((SenderReceiverToSignalMapping)owner), value); }, descriptor, isVisible:true, isMandatory:true);
                 }
                 return systemSignalRefDescriptor;
             }

@@ -3,9 +3,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-    using System;
-    using System.ComponentModel;
-    using System.Xml;
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Xml;
 
     /// <summary>
     /// Persistent mapping that links a sequence counter to a single system signal through an object
@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             return new SequenceCounterMapping(this, newOwner, copyProtocol);
         }
 
-        public override void ReadFromXml(System.Xml.XmlReader reader, IdentifiableHeader header)
+        public override void ReadFromXml(global::System.Xml.XmlReader reader, IdentifiableHeader header)
         {
             base.ReadFromXml(reader, header);
 
@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             }
         }
 
-        public override void WriteToXml(System.Xml.XmlWriter writer)
+        public override void WriteToXml(global::System.Xml.XmlWriter writer)
         {
             base.WriteToXml(writer);
 
@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             OpenAccessEnhancedInheritedFieldCount = torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject.OpenAccessEnhancedGetManagedFieldCount();
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // The reflected name must match the private field exactly, or GetField returns null.
-            fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SequenceCounterMapping).GetField("systemSignalRef", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),
+            fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SequenceCounterMapping).GetField("systemSignalRef", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic),
                 false,false,false,
                 "SystemSignalRef");
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SequenceCounterMapping), null, fieldInfos, typeof(torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject), new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));

@@ -5,11 +5,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 	using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-	using System;
-	using System.Collections.Generic;
-	using System.ComponentModel;
-	using System.Xml;
-	using System.Xml.Schema;
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.ComponentModel;
+	using global::System.Xml;
+	using global::System.Xml.Schema;
 	
 	
 	/// <summary>
@@ -17,11 +17,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 	/// </summary>
 	[ContextIDAttribute(101, 500, 142)]
 	[global::Telerik.OpenAccess.PersistentAttribute()]
-	public class ECUMapping : torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.Identifiable, IECUMapping, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, torneTec.SystemDesk.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef, torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes.IReferrableRef, torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable, System.IComparable<torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable>, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Entities.EntityFoundation.Core.IEntityId, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public class ECUMapping : torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.Identifiable, IECUMapping, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, torneTec.SystemDesk.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef, torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes.IReferrableRef, torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable, global::System.IComparable<torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable>, torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Entities.EntityFoundation.Core.IEntityId, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		private torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<ICommunicationControllerMapping> commControllerMappingsDescriptor;
 
-		private System.Collections.Generic.IList<CommunicationControllerMapping> commControllerMappings = new System.Collections.Generic.List<CommunicationControllerMapping>();
+		private global::System.Collections.Generic.IList<CommunicationControllerMapping> commControllerMappings = new global::System.Collections.Generic.List<CommunicationControllerMapping>();
 
 		private torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference ecuInstanceRef;
 
@@ -33,7 +33,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 
 		private torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<IHwPortMapping> hwPortMappingsDescriptor;
 
-		private System.Collections.Generic.IList<HwPortMapping> hwPortMappings = new System.Collections.Generic.List<HwPortMapping>();
+		private global::System.Collections.Generic.IList<HwPortMapping> hwPortMappings = new global::System.Collections.Generic.List<HwPortMapping>();
 
 		private torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.VariationPoint variationPoint;
 
@@ -203,7 +203,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 		/// <summary>
 		/// Read the XML content of this element's FIBEX element type 'ECU-MAPPING' from the incoming XmlReader.
 		/// </summary>
-		public override void ReadFromXml(System.Xml.XmlReader reader, torneTec.SystemDesk.Entities.EntityFoundation.Xml.IdentifiableHeader header)
+		public override void ReadFromXml(global::System.Xml.XmlReader reader, torneTec.SystemDesk.Entities.EntityFoundation.Xml.IdentifiableHeader header)
 		{
 			base.ReadFromXml(reader, header);
 			// Each property is reset before its element is tested, so content missing from the XML
@@ -228,7 +228,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 					// reached.
 					reader.Read();
 					reader.MoveToContent();
-					while ((reader.NodeType != System.Xml.XmlNodeType.EndElement))
+					while ((reader.NodeType != global::System.Xml.XmlNodeType.EndElement))
 					{
 						// Every child element becomes a new list entry, whatever its tag name, and
 						// the entry parses its own content.
@@ -268,7 +268,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 				{
 					reader.Read();
 					reader.MoveToContent();
-					while ((reader.NodeType != System.Xml.XmlNodeType.EndElement))
+					while ((reader.NodeType != global::System.Xml.XmlNodeType.EndElement))
 					{
 						torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject hwPortMappingsElement = ((torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)(this.HwPortMappings.AddNew()));
 						hwPortMappingsElement.ReadFromXml(reader);
@@ -303,7 +303,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 		/// <summary>
 		/// Writes the XML representation of this element to the incoming XmlWriter.
 		/// </summary>
-		public override void WriteToXml(System.Xml.XmlWriter writer)
+		public override void WriteToXml(global::System.Xml.XmlWriter writer)
 		{
 			base.WriteToXml(writer);
 			// An empty list writes no container element at all. On reading back, the list is
@@ -364,7 +364,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 		/// Strongly typed accessor for OpenAccess enhanced properties. This method should be considered internal.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static System.Collections.Generic.IList<CommunicationControllerMapping> OpenAccessEnhancedGetcommControllerMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner)
+		public static global::System.Collections.Generic.IList<CommunicationControllerMapping> OpenAccessEnhancedGetcommControllerMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null))
@@ -385,7 +385,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 		/// Strongly typed mutator for OpenAccess enhanced properties. This method should be considered internal.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetcommControllerMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner, System.Collections.Generic.IList<CommunicationControllerMapping> value)
+		public static void OpenAccessEnhancedSetcommControllerMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner, global::System.Collections.Generic.IList<CommunicationControllerMapping> value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			// A detached object with no state manager writes the field directly. A managed object
@@ -475,7 +475,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 		/// Strongly typed accessor for OpenAccess enhanced properties. This method should be considered internal.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static System.Collections.Generic.IList<HwPortMapping> OpenAccessEnhancedGethwPortMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner)
+		public static global::System.Collections.Generic.IList<HwPortMapping> OpenAccessEnhancedGethwPortMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null))
@@ -483,7 +483,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 				int fieldIndex = (3 + ECUMapping.OpenAccessEnhancedInheritedFieldCount);
 				if ((stateManager.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((System.Collections.Generic.IList<HwPortMapping>)(stateManager.GetObjectField(owner, fieldIndex, owner.hwPortMappings)));
+					return ((global::System.Collections.Generic.IList<HwPortMapping>)(stateManager.GetObjectField(owner, fieldIndex, owner.hwPortMappings)));
 				}
 			}
 			return owner.hwPortMappings;
@@ -493,7 +493,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 		/// Strongly typed mutator for OpenAccess enhanced properties. This method should be considered internal.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSethwPortMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner, System.Collections.Generic.IList<HwPortMapping> value)
+		public static void OpenAccessEnhancedSethwPortMappings(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping owner, global::System.Collections.Generic.IList<HwPortMapping> value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null))
@@ -555,7 +555,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 			switch ((fieldNumber - ECUMapping.OpenAccessEnhancedInheritedFieldCount))
 			{
 				case 0:
-					this.commControllerMappings = ((System.Collections.Generic.IList<CommunicationControllerMapping>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+					this.commControllerMappings = ((global::System.Collections.Generic.IList<CommunicationControllerMapping>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 					break;
 				case 1:
 					this.ecuInstanceRef = ((torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
@@ -564,7 +564,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 					this.ecuRef = ((torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 					break;
 				case 3:
-					this.hwPortMappings = ((System.Collections.Generic.IList<HwPortMapping>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+					this.hwPortMappings = ((global::System.Collections.Generic.IList<HwPortMapping>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 					break;
 				case 4:
 					this.variationPoint = ((torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.VariationPoint)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));

@@ -1,7 +1,7 @@
 #region Using directives
 
 using System;
-using System.Diagnostics.CodeAnalysis;
+using JetBrains.Annotations;
 using System.Xml;
 using Telerik.OpenAccess;
 using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate;

@@ -118,8 +118,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtect
 			this.ISignalGroupRef.Clear();
 			if (reader.IsStartElement("I-SIGNAL-GROUP-REF", reader.NamespaceURI))
 			{
-				System.String groupRefText;
-				System.String groupIdText;
+				global::System.String groupRefText;
+				global::System.String groupIdText;
 				// The raw reference text and id are kept alongside the resolved target, so a
 				// reference that cannot be resolved still keeps its text.
 				this.ISignalGroupRef.Set(global::torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(reader, out groupRefText, out groupIdText), groupRefText, groupIdText);
@@ -127,8 +127,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtect
 			this.ISignalIPduRef.Clear();
 			if (reader.IsStartElement("I-SIGNAL-I-PDU-REF", reader.NamespaceURI))
 			{
-				System.String pduRefText;
-				System.String pduIdText;
+				global::System.String pduRefText;
+				global::System.String pduIdText;
 				this.ISignalIPduRef.Set(global::torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(reader, out pduRefText, out pduIdText), pduRefText, pduIdText);
 			}
 			if (reader.IsStartElement("VARIATION-POINT", reader.NamespaceURI))
@@ -563,8 +563,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtect
 			fields[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtection.EndToEndProtectionISignalIPdu).GetField("iSignalGroupRef", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)), false, false, false, "ISignalGroupRef");
 			fields[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtection.EndToEndProtectionISignalIPdu).GetField("iSignalIPduRef", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)), false, false, false, "ISignalIPduRef");
 			fields[3] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtection.EndToEndProtectionISignalIPdu).GetField("variationPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)), false, false, false, "VariationPoint");
-			System.Type baseType = typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject);
-			System.Type identityType = null;
+			global::System.Type baseType = typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject);
+			global::System.Type identityType = null;
 			// The registered factory uses the protected parameterless constructor, so the ORM can
 			// materialize instances without an owner.
 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtection.EndToEndProtectionISignalIPdu), identityType, fields, baseType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtection.EndToEndProtectionISignalIPdu.OpenAccessEnhancedCreateInstance));

@@ -1,16 +1,16 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.SPI.dataobjects;
 
-    using System.Diagnostics.CodeAnalysis;
-    using System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.ComponentModel;
     using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-    using System.Xml;
+    using global::System.Xml;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
     
@@ -64,7 +64,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping {
 
                     CreateableListDescriptor<IComponentInSystemInstanceRef, ComponentInSystemInstanceRef> tmp = new CreateableListDescriptor<IComponentInSystemInstanceRef, ComponentInSystemInstanceRef> (
                                                      "SeparatedComponentIrefs",this, owner => OpenAccessEnhancedGetseparatedComponentIrefs((ComponentSeparation)owner),
-                                                     owner => new ComponentInSystemInstanceRef((BaseElement)owner),valueChecks,true, ExternalModificationHandler: null ,Attributes: ((byte)0x2) ,Role:((byte)0x2));
+                                                     owner => new ComponentInSystemInstanceRef((BaseElement)owner),valueChecks,true, null, ((byte)0x2), ((byte)0x2));
                     this.separatedComponentIrefsDescriptor = tmp;
                 }
                 return this.separatedComponentIrefsDescriptor;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.ExecutableEntities;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
@@ -247,7 +246,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 
         #region OpenAccessSlot getter / setter
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static DocumentationBlock OpenAccessEnhancedGetintroduction(MappingConstraint owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
@@ -264,7 +263,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             return owner.introduction;
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetintroduction(MappingConstraint owner, DocumentationBlock value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
@@ -277,7 +276,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
                 owner.introduction = value;
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static VariationPoint OpenAccessEnhancedGetvariationPoint(MappingConstraint owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
@@ -293,7 +292,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             return owner.variationPoint;
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetvariationPoint(MappingConstraint owner, VariationPoint value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
@@ -311,7 +310,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
         /// <summary>
         /// OpenAccessReplaceField. For Framework internal use only.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override void OpenAccessEnhancedReplaceField(int fieldNumber)
         {
             // Subtracting the inherited count maps the state manager's absolute field number back
@@ -334,7 +333,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
         /// <summary>
         /// OpenAccessProvideField. For Framework internal use only.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override void OpenAccessEnhancedProvideField(int fieldNumber)
         {
             // Uses the same slot mapping as OpenAccessEnhancedReplaceField, so both switches must
@@ -353,7 +352,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             }
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         static MappingConstraint()
         {
             // Must match the number of entries in fieldInfo and the cases 0 and 1 used by the
@@ -369,12 +368,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             // The field name string must match the private field name exactly, because the field
             // is found by reflection; a rename that leaves this string unchanged makes GetField
             // return null.
-            fieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(MappingConstraint).GetField("introduction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Introduction");
-            fieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(MappingConstraint).GetField("variationPoint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "VariationPoint");
+            fieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(MappingConstraint).GetField("introduction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Introduction");
+            fieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(MappingConstraint).GetField("variationPoint", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "VariationPoint");
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(MappingConstraint), null, fieldInfo, typeof(torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject), null);
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static new int OpenAccessEnhancedGetManagedFieldCount()
         {
             // Subclasses add this total to their own slot numbers, so it has to include both
@@ -382,7 +381,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             return 2 + OpenAccessEnhancedInheritedFieldCount;
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
         {
             // Returns null because the class is abstract and cannot be instantiated here; concrete
@@ -390,13 +389,13 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             return null;
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
             return null;
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         protected override object OpenAccessEnhancedMemberwiseClone()
         {
             // There are no reference fields to adjust beyond what the base copies, so the base

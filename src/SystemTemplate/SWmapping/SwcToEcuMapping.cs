@@ -1,6 +1,6 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 {
-    using System;
+    using global::System;
     using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate;
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
@@ -11,8 +11,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
     using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.SPI.dataobjects;
-    using System.Collections.Generic;
-    using System.Xml;
+    using global::System.Collections.Generic;
+    using global::System.Xml;
     
     [ContextID(101, 500, 153)]
     [Telerik.OpenAccess.Persistent()]
@@ -624,7 +624,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             registryFieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SwcToEcuMapping).GetField("partitionRef", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, @"PartitionRef");
             registryFieldInfos[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SwcToEcuMapping).GetField("processingUnitRef", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, @"ProcessingUnitRef");
             registryFieldInfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SwcToEcuMapping).GetField("variationPoint", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, @"VariationPoint");
-            System.Type baseType = typeof(Identifiable);
+            global::System.Type baseType = typeof(Identifiable);
             // The type is registered with Identifiable as its persistent base and with
             // OpenAccessEnhancedCreateInstance as its factory, so the ORM can build instances
             // through the protected parameterless constructor.

@@ -1,10 +1,10 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 {
-	using System;
-	using System.Xml;
-	using System.Reflection;
-	using System.ComponentModel;
-	using System.Collections.Generic;
+	using global::System;
+	using global::System.Xml;
+	using global::System.Reflection;
+	using global::System.ComponentModel;
+	using global::System.Collections.Generic;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.SPI.dataobjects;
 	using torneTec.SystemDesk.Entities.EntityFoundation.Core;

@@ -1,20 +1,15 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 {
-	using System.Collections.Generic;
-	using System.Xml;
-	using System;
-	using System.Linq.Expressions;
-	using System.ComponentModel;
+	using global::System.Collections.Generic;
+	using global::System.Xml;
+	using global::System;
+	using global::System.Linq.Expressions;
+	using global::System.ComponentModel;
 	using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Entities.EntityFoundation;
-	using torneTec.SystemDesk.Entities.EntityFoundation.Attributes;
 	using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 	using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.Entities.EntityFoundation.EntityProviders;
-	using torneTec.SystemDesk.Entities.EntityFoundation.ExceptionHandling.Exceptions;
 	using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-	using torneTec.SystemDesk.Entities.EntityFoundation.Lists;
-	using torneTec.SystemDesk.Entities.EntityFoundation.Privates;
 	using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 	using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate;
 	using Telerik.OpenAccess;
@@ -201,7 +196,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static System.Collections.Generic.IList<ComponentInSystemInstanceRef> OpenAccessEnhancedGetclusteredComponentIrefs(ComponentClustering owner)
+		public static global::System.Collections.Generic.IList<ComponentInSystemInstanceRef> OpenAccessEnhancedGetclusteredComponentIrefs(ComponentClustering owner)
 		{
 			StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)

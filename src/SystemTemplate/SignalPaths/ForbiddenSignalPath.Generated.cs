@@ -2,28 +2,16 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 {
 	using ENT2=torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
 	using ENT0=torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-	using ENT1=torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.RoleBasedDataAssignments;
-	using ENT3=System.ComponentModel;
-	using ENT4=System.Diagnostics;
+	using ENT3=global::System.ComponentModel;
+	using ENT4=global::System.Diagnostics;
 	using ENT5=Telerik.OpenAccess;
-	using ENT6=Telerik.OpenAccess.Exceptions;
-	using ENT7=Telerik.OpenAccess.Spi;
-	using ENT8=System;
+	using ENT8=global::System;
 	using ENT9=torneTec.SystemDesk.Entities.EntityFoundation;
-	using ENT10=torneTec.SystemDesk.Entities.EntityFoundation.Commands;
 	using ENT11=torneTec.SystemDesk.Entities.EntityFoundation.Core;
-	using ENT12=torneTec.SystemDesk.Entities.EntityFoundation.DataTypes;
 	using ENT13=torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 	using ENT14=torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-	using ENT15=torneTec.SystemDesk.Entities.EntityFoundation.History.HistoryStorage;
-	using ENT16=torneTec.SystemDesk.Entities.EntityFoundation.InstanceRelation;
-	using ENT17=torneTec.SystemDesk.Entities.EntityFoundation.InstanceRelation.FoundationExtenders;
-	using ENT18=torneTec.SystemDesk.Entities.EntityFoundation.MemberAccess;
-	using ENT19=torneTec.SystemDesk.Entities.EntityFoundation.Recorder;
-	using ENT20=torneTec.SystemDesk.Entities.EntityFoundation.Utilities;
-	using ENT21=torneTec.SystemDesk.Entities.EntityFoundation.WatchVariables;
-	using ENT22=System.Collections.Generic;
-	using ENT23=System.Xml;
+	using ENT22=global::System.Collections.Generic;
+	using ENT23=global::System.Xml;
 	using ENT24=torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 	using ENT25=Telerik.OpenAccess.SPI;
 	using global::System;
@@ -131,7 +119,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 					reader.MoveToContent();
 					// Each child element becomes one new list item. The loop ends at the closing
 					// OPERATIONS tag, so an element with no children leaves the list empty.
-					while (reader.NodeType != System.Xml.XmlNodeType.EndElement)
+					while (reader.NodeType != global::System.Xml.XmlNodeType.EndElement)
 					{
 						torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject obj = (torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject) this.Operations.AddNew();
 						obj.ReadFromXml(reader);
@@ -158,7 +146,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 				{
 					reader.Read();
 					reader.MoveToContent();
-					while (reader.NodeType != System.Xml.XmlNodeType.EndElement)
+					while (reader.NodeType != global::System.Xml.XmlNodeType.EndElement)
 					{
 						string tVAL1;
 						string tVAL2;
@@ -180,7 +168,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 				{
 					reader.Read();
 					reader.MoveToContent();
-					while (reader.NodeType != System.Xml.XmlNodeType.EndElement)
+					while (reader.NodeType != global::System.Xml.XmlNodeType.EndElement)
 					{
 						torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject obj = (torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject) this.Signals.AddNew();
 						obj.ReadFromXml(reader);
@@ -203,7 +191,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 			if (this.Operations.Count > 0)
 			{
 				writer.WriteStartElement("OPERATIONS");
-				foreach (torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject obj in (System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ISwcToSwcOperationArguments>) this.Operations)
+				foreach (torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject obj in (global::System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ISwcToSwcOperationArguments>) this.Operations)
 				{
 					// Each item is wrapped in its own tag here, and the item writes only its inner
 					// content.
@@ -230,7 +218,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 			if (this.Signals.Count > 0)
 			{
 				writer.WriteStartElement("SIGNALS");
-				foreach (torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject obj in (System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ISwcToSwcSignal>) this.Signals)
+				foreach (torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject obj in (global::System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ISwcToSwcSignal>) this.Signals)
 				{
 					writer.WriteStartElement("SWC-TO-SWC-SIGNAL");
 					obj.WriteToXml(writer);
@@ -382,9 +370,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 			OpenAccessEnhancedInheritedFieldCount = global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.SignalPathConstraint.OpenAccessEnhancedGetManagedFieldCount();
 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[]
 			{
-				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ForbiddenSignalPath).GetField("operations", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Operations"),
-				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ForbiddenSignalPath).GetField("physicalChannelRefs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "PhysicalChannelRefs"),
-				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ForbiddenSignalPath).GetField("signals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Signals")
+				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ForbiddenSignalPath).GetField("operations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Operations"),
+				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ForbiddenSignalPath).GetField("physicalChannelRefs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "PhysicalChannelRefs"),
+				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths.ForbiddenSignalPath).GetField("signals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Signals")
 			};
 			// A null realType together with the base type as clazz registers this class as a
 			// direct subclass of SignalPathConstraint.

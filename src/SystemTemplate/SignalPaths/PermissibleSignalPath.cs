@@ -12,7 +12,6 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.Entities.EntityFoundation.FoundationStructures;
     using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
     using Telerik.OpenAccess;
     

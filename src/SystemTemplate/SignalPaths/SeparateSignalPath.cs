@@ -1,20 +1,17 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 {
   using Telerik.OpenAccess;
-  using System;
-  using System.Collections.Generic;
-  using System.ComponentModel;
-  using System.Xml;
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.ComponentModel;
+  using global::System.Xml;
 
   using torneTec.SystemDesk.Entities;
   using torneTec.SystemDesk.Entities.EntityFoundation;
   using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
   using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Services;
-  using torneTec.SystemDesk.Entities.Communication.General;
   
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate;
@@ -213,7 +210,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 
     private static readonly int OpenAccessEnhancedSlotCount;
     private static readonly int OpenAccessEnhancedInheritedFieldCount;
-    private System.Collections.Generic.IList<SwcToSwcOperationArguments> operations = new List<SwcToSwcOperationArguments>();
+    private global::System.Collections.Generic.IList<SwcToSwcOperationArguments> operations = new List<SwcToSwcOperationArguments>();
 
     /// <summary>This method is an implementation detail</summary>
     [global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -237,7 +234,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
       else owner.operations = value;
     }
 
-    private System.Collections.Generic.IList<SwcToSwcSignal> signals = new List<SwcToSwcSignal>();
+    private global::System.Collections.Generic.IList<SwcToSwcSignal> signals = new List<SwcToSwcSignal>();
 
     /// <summary>This method is an implementation detail</summary>
     [global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -301,8 +298,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
       Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[2];
       // Looked up by its private field name through reflection, so renaming the operations field
       // breaks registration without a compile error.
-      fields[0]=new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SeparateSignalPath).GetField("operations", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Operations");
-      fields[1]=new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SeparateSignalPath).GetField("signals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Signals");
+      fields[0]=new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SeparateSignalPath).GetField("operations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Operations");
+      fields[1]=new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SeparateSignalPath).GetField("signals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Signals");
       
       Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SeparateSignalPath), null,
         fields,

@@ -7,8 +7,6 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths {
     using global::torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using global::torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
     using global::torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-    using global::torneTec.SystemDesk.Entities.EntityFoundation.Monitoring;
-    using global::torneTec.SystemDesk.Entities.EntityFoundation.ORM;
     using global::torneTec.SystemDesk.Entities.EntityFoundation.Xml;
     using global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
     using global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;

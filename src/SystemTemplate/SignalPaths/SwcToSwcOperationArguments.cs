@@ -114,7 +114,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
             return new SwcToSwcOperationArguments(this, newOwner, copyProtocol);
         }
 
-        public override void ReadFromXml(System.Xml.XmlReader reader, IdentifiableHeader header)
+        public override void ReadFromXml(global::System.Xml.XmlReader reader, IdentifiableHeader header)
         {
             base.ReadFromXml(reader, header);
 

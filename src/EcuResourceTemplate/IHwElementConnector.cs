@@ -1,0 +1,29 @@
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
+{
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.Xml;
+  using Telerik.OpenAccess;
+  using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate;
+  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
+  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+  using torneTec.SystemDesk.Entities.EntityFoundation;
+  using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
+
+  /// <summary>
+  /// The HwElementConnector element as callers walk and edit it: its descriptors and methods.
+  /// </summary>
+  public interface IHwElementConnector : global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable
+  {
+    IORListDescriptor<IHwElement> HwElementRefs { get; }
+
+    ICreateableListDescriptor<IHwPinGroupConnector> HwPinGroupConnections { get; }
+
+    ICreateableListDescriptor<IHwPinConnector> HwPinConnections { get; }
+
+    ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+  }
+}

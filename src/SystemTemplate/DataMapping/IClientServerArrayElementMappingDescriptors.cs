@@ -1,0 +1,35 @@
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
+{
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.Linq;
+  using torneTec.SystemDesk.Entities.EntityFoundation;
+  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+  using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+  using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
+  using global::System.Xml;
+  using global::System.IO;
+
+  namespace ClientServerArrayElementMappingDescriptors
+  {
+    /// <summary>
+    /// The ComplexTypeMapping descriptor of ClientServerArrayElementMapping elements, with a creating method for each kind it holds.
+    /// </summary>
+    public interface IComplexTypeMappingDescriptor : torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.IPropertyDescriptor<IClientServerCompositeTypeMapping>
+    {
+      IClientServerArrayTypeMapping SetNewClientServerArrayTypeMapping();
+
+      torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult TrySetNewClientServerArrayTypeMapping(out IClientServerArrayTypeMapping value);
+
+      ElementCheckResult CheckSetNewClientServerArrayTypeMapping();
+
+      IClientServerRecordTypeMapping SetNewClientServerRecordTypeMapping();
+
+      torneTec.SystemDesk.Entities.EntityFoundation.Core.ElementCheckResult TrySetNewClientServerRecordTypeMapping(out IClientServerRecordTypeMapping value);
+
+      ElementCheckResult CheckSetNewClientServerRecordTypeMapping();
+    }
+  }
+}

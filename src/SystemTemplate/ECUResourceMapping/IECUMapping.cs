@@ -1,0 +1,29 @@
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping
+{
+  using torneTec.SystemDesk.Entities.EntityFoundation;
+  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+  using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.ComponentModel;
+  using global::System.Xml;
+  using global::System.Xml.Schema;
+
+  /// <summary>
+  /// The ECUMapping element as callers walk and edit it: its descriptors and methods.
+  /// </summary>
+  public interface IECUMapping : global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+  {
+    torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<ICommunicationControllerMapping> CommControllerMappings { get; }
+
+    torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.IORPropertyDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore.IEcuInstance> EcuInstanceRef { get; }
+
+    torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.IORPropertyDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.IHwElement> EcuRef { get; }
+
+    torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<IHwPortMapping> HwPortMappings { get; }
+
+    torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+  }
+}

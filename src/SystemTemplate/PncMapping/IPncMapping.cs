@@ -1,0 +1,34 @@
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.PncMapping
+{
+  using global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+  using global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
+  using global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate;
+  using global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
+  using global::torneTec.SystemDesk.Entities.EntityFoundation;
+  using global::torneTec.SystemDesk.Entities.EntityFoundation.Core;
+  using global::torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+  using global::torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+  using global::torneTec.SystemDesk.Entities.EntityFoundation.Xml;
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.ComponentModel;
+  using global::System.Xml;
+  using global::Telerik.OpenAccess;
+  using global::Telerik.OpenAccess.SPI.dataobjects;
+
+  /// <summary>
+  /// The PncMapping element as callers walk and edit it: its descriptors and methods.
+  /// </summary>
+  public interface IPncMapping : global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+  {
+    IORListDescriptor<IISignalIPduGroup> PncGroupRefs { get; }
+
+    IPrimitiveDescriptor<uint?> PncIdentifier { get; }
+
+    ICreateableListDescriptor<IPortGroupInSystemInstanceRef> VfcIrefs { get; }
+
+    IORListDescriptor<IFrameTriggering> WakeupFrameRefs { get; }
+
+    ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+  }
+}
