@@ -21,7 +21,7 @@ namespace Autosar403Entities.Tests
         xml = Head + xml + Tail;
       }
       string path = Path.GetTempFileName();
-      File.WriteAllText(path, xml);
+      File.WriteAllText(path, xml.Replace("encoding=\"utf-16\"", "encoding=\"utf-8\""));
       try
       {
         return ArxmlModel.Read(path);
@@ -44,6 +44,23 @@ namespace Autosar403Entities.Tests
       }
     }
 
+    /// <summary>An element's content as XML text, without the UUID that only the original has.</summary>
+    public static string Content(torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement element)
+    {
+      using (StringWriter text = new StringWriter())
+      {
+        using (XmlWriter writer = XmlWriter.Create(text))
+        {
+          writer.WriteStartElement("CONTENT");
+          element.WriteToXml(writer);
+          writer.WriteEndElement();
+        }
+        XElement content = XElement.Parse(text.ToString());
+        content.SetAttributeValue("UUID", null);
+        return content.ToString();
+      }
+    }
+
     /// <summary>Asserts that two ARXML texts hold the same XML, whitespace aside; elements alone are wrapped as Load does.</summary>
     public static void AssertSame(string expected, string actual)
     {
@@ -61,6 +78,10 @@ namespace Autosar403Entities.Tests
       foreach (XText text in element.DescendantNodes().OfType<XText>())
       {
         text.Value = text.Value.Trim();
+      }
+      foreach (XElement node in element.DescendantsAndSelf())
+      {
+        node.ReplaceAttributes(node.Attributes().OrderBy(a => a.Name.ToString()).ToList());
       }
       return element.ToString(SaveOptions.DisableFormatting);
     }

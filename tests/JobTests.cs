@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Linq;
+using Example;
+using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate;
+using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementCategory;
+using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using Xunit;
+using AutosarSystem = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.System;
+
+namespace Autosar403Entities.Tests
+{
+  /// <summary>One test for each job of the library, through the example's host part.</summary>
+  public class JobTests
+  {
+    private static readonly string SamplePath = Path.Combine(AppContext.BaseDirectory, "sample.arxml");
+
+    [Fact]
+    public void ImportReadsEveryPackagedElementOfTheSample()
+    {
+      ArxmlModel model = ArxmlModel.Read(SamplePath);
+
+      string[] kinds = model.Elements.Select(e => e.Tag).Distinct().OrderBy(t => t).ToArray();
+      Assert.Equal(ArxmlModel.Kinds.Keys.OrderBy(t => t), kinds);
+      Assert.All(model.Elements, e => Assert.NotEmpty(e.Element.Children));
+    }
+
+    [Fact]
+    public void ExportWritesTheSampleBackUnchanged()
+    {
+      string sample = File.ReadAllText(SamplePath);
+
+      Arxml.AssertSame(sample, Arxml.Save(ArxmlModel.Read(SamplePath)));
+    }
+
+    [Fact]
+    public void EditRefusesWhatTheChecksRefuse()
+    {
+      AutosarSystem system = (AutosarSystem)Arxml.Load("<SYSTEM><SHORT-NAME>Sys</SHORT-NAME><SYSTEM-VERSION>1.0.0</SYSTEM-VERSION></SYSTEM>").Elements[0].Element;
+
+      Assert.False(system.SystemVersion.TrySet("1.0").IsValid);
+      Assert.Throws<ElementCheckException>(() => system.SystemVersion.Set(new string('1', 260) + ".0.0"));
+      Assert.Equal("1.0.0", system.SystemVersion.Value);
+      system.SystemVersion.Set("4.0.3_beta");
+      Assert.Equal("4.0.3_beta", system.SystemVersion.Value);
+    }
+
+    [Fact]
+    public void ReferenceSetFromAnElementIsExportedByItsPath()
+    {
+      ArxmlModel model = Arxml.Load("<HW-ELEMENT><SHORT-NAME>Ecu</SHORT-NAME></HW-ELEMENT><HW-TYPE><SHORT-NAME>Board</SHORT-NAME></HW-TYPE>");
+      HwElement element = (HwElement)model.Elements[0].Element;
+      HwType type = (HwType)model.Elements[1].Element;
+
+      element.HwTypeRef.Set(type);
+
+      Assert.Contains("<HW-TYPE-REF DEST=\"HW-TYPE\">/Pkg/Board</HW-TYPE-REF>", Arxml.Save(model));
+      ArxmlModel reloaded = Arxml.Load(Arxml.Save(model));
+      Assert.Same(reloaded.Elements[1].Element, ((HwElement)reloaded.Elements[0].Element).HwTypeRef.Value);
+    }
+
+    [Fact]
+    public void CopyTakesTheWholeContent()
+    {
+      ArxmlModel model = Arxml.Load(File.ReadAllText(SamplePath));
+      AutosarSystem system = model.Elements.Select(e => e.Element).OfType<AutosarSystem>().First();
+      ICloneProtocol protocol = null;
+
+      ISystem copy = system.DeepCopyForSystemExtract(ref protocol);
+
+      Assert.Same(system.Owner, copy.Owner);
+      Assert.Equal(Arxml.Content(system), Arxml.Content((BaseElement)copy));
+    }
+  }
+}
