@@ -70,9 +70,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements
       return new DocumentationBlock(this, newOwner, copyProtocol);
     }
 
+    /// <summary>Starts on the first paragraph: the owner steps into its INTRODUCTION wrapper itself.</summary>
     public override void ReadFromXml(XmlReader reader, IdentifiableHeader header)
     {
-      base.ReadFromXml(reader, header);
       this.Paragraphs.Clear();
       while (reader.IsStartElement("P", reader.NamespaceURI))
       {
