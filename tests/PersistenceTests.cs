@@ -37,6 +37,25 @@ namespace Autosar403Entities.Tests
     }
 
     [Fact]
+    public void PinNumberGoesThroughTheStateManagerOnlyOnceTheFlagsAreSet()
+    {
+      var pin = new torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwPin("Pin", null);
+      var stateManager = new Telerik.OpenAccess.SPI.dataobjects.StateManager();
+      int number = ManagedFieldCount(typeof(torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.Identifiable)) + 3;
+      pin.OpenAccessEnhancedReplaceStateManager(stateManager);
+
+      pin.PinNumber.Set(7);
+      Assert.False(stateManager.IsLoaded(pin, number));
+
+      pin.OpenAccessEnhancedReplaceFlags();
+      pin.PinNumber.Set(8);
+      Assert.True(stateManager.IsLoaded(pin, number));
+      stateManager.Replace(pin, number, (int?)9);
+      stateManager.Evict(pin, number);
+      Assert.Equal(9, pin.PinNumber.Value);
+    }
+
+    [Fact]
     public void FieldNumbersContinueTheBaseClassCount()
     {
       Type[] types = typeof(SystemsMetadataSource).Assembly.GetTypes().Where(t => t.IsDefined(typeof(PersistentAttribute), false)).ToArray();
