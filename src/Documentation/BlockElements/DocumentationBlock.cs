@@ -70,9 +70,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements
       return new DocumentationBlock(this, newOwner, copyProtocol);
     }
 
+    /// <summary>
+    /// Starts on the first child of the wrapper (such as INTRODUCTION), into which the caller has
+    /// stepped already, or on the empty wrapper; ends on the wrapper's end tag.
+    /// </summary>
     public override void ReadFromXml(XmlReader reader, IdentifiableHeader header)
     {
-      base.ReadFromXml(reader, header);
       this.Paragraphs.Clear();
       while (reader.IsStartElement("P", reader.NamespaceURI))
       {
