@@ -70,7 +70,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements
       return new DocumentationBlock(this, newOwner, copyProtocol);
     }
 
-    /// <summary>Starts on the first paragraph: the owner steps into its INTRODUCTION wrapper itself.</summary>
+    /// <summary>
+    /// Starts on the first child of the wrapper (such as INTRODUCTION), into which the caller has
+    /// stepped already, or on the empty wrapper; ends on the wrapper's end tag.
+    /// </summary>
     public override void ReadFromXml(XmlReader reader, IdentifiableHeader header)
     {
       this.Paragraphs.Clear();
