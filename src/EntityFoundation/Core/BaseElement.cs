@@ -65,11 +65,13 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
     /// <summary>
     /// Copy constructor: the new element stands below newOwner and receives a copy of the source's
     /// content. Derived field initializers have run already, so every field can be filled here.
+    /// Mixed contents come last, so that their items are the copies of the listed children.
     /// </summary>
     protected BaseElement(BaseElement source, IBaseElement newOwner, ICopyProtocol copyProtocol)
     {
       this.SetOwner(newOwner as BaseElement);
       copyProtocol.Register(source, this);
+      List<FieldInfo> mixedContents = new List<FieldInfo>();
       for (Type type = source.GetType(); type != typeof(BaseElement); type = type.BaseType)
       {
         foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
@@ -78,8 +80,17 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
           {
             continue;
           }
+          if (typeof(IEnumerable<MixedContentElement>).IsAssignableFrom(field.FieldType))
+          {
+            mixedContents.Add(field);
+            continue;
+          }
           field.SetValue(this, this.CopyValue(field.GetValue(source), field.GetValue(this), copyProtocol));
         }
+      }
+      foreach (FieldInfo field in mixedContents)
+      {
+        field.SetValue(this, this.CopyValue(field.GetValue(source), field.GetValue(this), copyProtocol));
       }
     }
 

@@ -66,8 +66,8 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     }
   }
 
-  /// <summary>A list of values.</summary>
-  public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>
+  /// <summary>A list of values; the generated code also handles it as an IListDescriptor.</summary>
+  public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>, IListDescriptor<T>
   {
     private readonly Func<BaseElement, IList<T>> getList;
     private readonly Func<BaseElement, T, ElementCheckResult> checkAdd;
@@ -96,6 +96,18 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
       get { return this.List.Count; }
     }
 
+    public T this[int index]
+    {
+      get { return this.List[index]; }
+    }
+
+    public bool IsDefaultSorting { get; set; }
+
+    public IEnumerable<ICreationDelegate> CreateableTypes
+    {
+      get { return new ICreationDelegate[0]; }
+    }
+
     public void Add(T value)
     {
       BaseElement.EvaluateResultForException(this.TryAdd(value));
@@ -116,6 +128,23 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     public bool Remove(T value)
     {
       return this.List.Remove(value);
+    }
+
+    public ElementCheckResult TryRemove(T value)
+    {
+      return this.List.Remove(value) ? ElementCheckResult.Valid : new ElementCheckResult("The value is not in " + this.PropertyName + ".");
+    }
+
+    public bool TryMove(T value, int index)
+    {
+      int from = this.List.IndexOf(value);
+      if (from < 0 || index < 0 || index >= this.Count)
+      {
+        return false;
+      }
+      this.List.RemoveAt(from);
+      this.List.Insert(index, value);
+      return true;
     }
 
     public void Clear()
