@@ -106,7 +106,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 		private VariationPoint variationPoint;
 		/// <summary>
 		/// Cached lazily in the same way as the pin group content descriptor. It is created with
-		/// useConstructor set to false, while the content descriptor sets it to true.
+		/// isMandatory set to false, while the content descriptor sets it to true.
 		/// </summary>
 		private ICreateablePropertyDescriptor<IVariationPoint> variationPointDescriptor;
 		[UncheckedGetter()]
