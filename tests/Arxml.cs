@@ -13,6 +13,15 @@ namespace Autosar403Entities.Tests
     public const string Head = "<?xml version=\"1.0\" encoding=\"utf-8\"?><AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Pkg</SHORT-NAME><ELEMENTS>";
     public const string Tail = "</ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
 
+    /// <summary>The sample file with only one of its top packages.</summary>
+    public static string SamplePackage(string name)
+    {
+      XDocument sample = XDocument.Load(Path.Combine(System.AppContext.BaseDirectory, "sample.arxml"));
+      XNamespace ns = sample.Root.Name.Namespace;
+      sample.Root.Element(ns + "AR-PACKAGES").Elements(ns + "AR-PACKAGE").Where(p => (string)p.Element(ns + "SHORT-NAME") != name).Remove();
+      return sample.ToString();
+    }
+
     /// <summary>Reads a file's text; elements alone are wrapped in one package named Pkg.</summary>
     public static ArxmlModel Load(string xml)
     {
@@ -44,7 +53,7 @@ namespace Autosar403Entities.Tests
       }
     }
 
-    /// <summary>An element's content as XML text, without the UUID that only the original has.</summary>
+    /// <summary>An element's content as XML text, without the UUIDs that only the originals have.</summary>
     public static string Content(torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement element)
     {
       using (StringWriter text = new StringWriter())
@@ -56,7 +65,7 @@ namespace Autosar403Entities.Tests
           writer.WriteEndElement();
         }
         XElement content = XElement.Parse(text.ToString());
-        content.SetAttributeValue("UUID", null);
+        content.DescendantsAndSelf().Attributes("UUID").Remove();
         return content.ToString();
       }
     }

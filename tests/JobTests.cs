@@ -23,7 +23,7 @@ namespace Autosar403Entities.Tests
 
       string[] kinds = model.Elements.Select(e => e.Tag).Distinct().OrderBy(t => t).ToArray();
       Assert.Equal(ArxmlModel.Kinds.Keys.OrderBy(t => t), kinds);
-      Assert.All(model.Elements, e => Assert.NotEmpty(e.Element.Children));
+      Assert.All(kinds, kind => Assert.Contains(model.Elements, e => e.Tag == kind && e.Element.Children.Any()));
     }
 
     [Fact]

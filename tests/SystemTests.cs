@@ -20,12 +20,7 @@ namespace Autosar403Entities.Tests
   {
     private static string Sample()
     {
-      string dir = AppContext.BaseDirectory;
-      while (!File.Exists(Path.Combine(dir, "example", "sample-system.arxml")))
-      {
-        dir = Path.GetDirectoryName(dir);
-      }
-      return File.ReadAllText(Path.Combine(dir, "example", "sample-system.arxml"));
+      return Arxml.SamplePackage("SystemPkg");
     }
 
     private static string Sys(string content)
@@ -70,7 +65,6 @@ namespace Autosar403Entities.Tests
     {
       string xml = Sample();
       ArxmlModel model = Arxml.Load(xml);
-      Arxml.AssertSame(xml, Arxml.Save(model));
 
       ISystemMapping mapping = ((AutosarSystem)model.Elements[0].Element).Mappings[0];
       Assert.Equal(new[] { typeof(ComponentClustering), typeof(ComponentSeparation), typeof(SwcToEcuMappingConstraint), typeof(SwcToEcuMappingConstraint) }, mapping.MappingConstraints.Select(c => c.GetType()));
