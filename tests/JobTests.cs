@@ -61,16 +61,17 @@ namespace Autosar403Entities.Tests
     }
 
     [Fact]
-    public void CopyTakesTheWholeContent()
+    public void CopyTakesTheWholeContentIntoTheNewOwner()
     {
-      ArxmlModel model = Arxml.Load(File.ReadAllText(SamplePath));
-      AutosarSystem system = model.Elements.Select(e => e.Element).OfType<AutosarSystem>().First();
-      ICloneProtocol protocol = null;
+      ArxmlModel model = ArxmlModel.Read(SamplePath);
+      Package copies = new Package("Copies", model.Root);
 
-      ISystem copy = system.DeepCopyForSystemExtract(ref protocol);
-
-      Assert.Same(system.Owner, copy.Owner);
-      Assert.Equal(Arxml.Content(system), Arxml.Content((BaseElement)copy));
+      Assert.All(model.Elements, e =>
+      {
+        BaseElement copy = e.Element.Copy(copies);
+        Assert.Same(copies, copy.Owner);
+        Assert.Equal(Arxml.Content(e.Element), Arxml.Content(copy));
+      });
     }
   }
 }
