@@ -139,7 +139,14 @@ namespace Example
             if (Kinds.TryGetValue(elementHeader.ElementName, out create))
             {
               ARElement element = create(elementHeader.ShortName, package);
-              element.ReadFromXml(reader, elementHeader);
+              try
+              {
+                element.ReadFromXml(reader, elementHeader);
+              }
+              catch (ElementCheckException e)
+              {
+                throw new ElementCheckException(new ElementCheckResult(elementHeader.ElementName + " " + elementHeader.ShortName + ": " + e.Message));
+              }
               this.Elements.Add(new PackagedElement { Tag = elementHeader.ElementName, Element = element });
             }
             else
