@@ -1,17 +1,9 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 {
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.Xml;
-  using Telerik.OpenAccess;
   using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Entities.EntityFoundation;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 
   /// <summary>
   /// The HwElementConnector element as callers walk and edit it: its descriptors and methods.

@@ -1,16 +1,7 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 {
-  using global::System.ComponentModel;
-  using global::System.Collections.Generic;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-  using Telerik.OpenAccess;
-  using Telerik.OpenAccess.SPI.dataobjects;
-  using Telerik.OpenAccess.RT;
   using global::System;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementCategory;

@@ -1,15 +1,7 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 {
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.Linq;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using Telerik.OpenAccess;
 
   /// <summary>
   /// The ComponentInSystemInstanceRef element as callers walk and edit it: its descriptors and methods.

@@ -5,13 +5,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Composition;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.Xml;
 
   /// <summary>
   /// The RootSwCompositionPrototype element as callers walk and edit it: its descriptors and methods.

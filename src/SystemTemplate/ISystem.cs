@@ -1,9 +1,5 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 {
-  using global::System;
-  using global::System.Collections;
-  using global::System.Collections.Generic;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.Chapters;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
@@ -11,7 +7,6 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
   using torneTec.SystemDesk.Entities.EntityFoundation;
   using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using FoundationAttributes = torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
 
   /// <summary>

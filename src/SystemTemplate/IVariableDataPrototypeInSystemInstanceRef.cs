@@ -1,19 +1,10 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 {
-  using global::System;
-  using global::System.Collections;
-  using global::System.Collections.Generic;
-  using global::System.ComponentModel;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Composition;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.OperationInSystemInstanceRefSubtypes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using global::System.Xml;
-  using Telerik.OpenAccess;
 
   /// <summary>
   /// The VariableDataPrototypeInSystemInstanceRef element as callers walk and edit it: its descriptors and methods.

@@ -1,18 +1,10 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
 {
-  using global::System;
-  using global::System.ComponentModel;
-  using global::System.Linq.Expressions;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
   using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-  using Telerik.OpenAccess;
 
   /// <summary>
   /// The AliasNameAssignment element as callers walk and edit it: its descriptors and methods.

@@ -3,17 +3,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
   using torneTec.SystemDesk.Entities.AUTOSAR403.DataDictionary;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using global::System;
-  using global::System.ComponentModel;
-  using global::System.Linq.Expressions;
-  using global::System.Xml;
-  using Telerik.OpenAccess;
-  using Telerik.OpenAccess.RT;
-  using Telerik.OpenAccess.SPI.dataobjects;
 
   /// <summary>
   /// The FlatInstanceDescriptor element as callers walk and edit it: its descriptors and methods.

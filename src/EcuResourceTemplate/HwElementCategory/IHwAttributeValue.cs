@@ -1,15 +1,9 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementCategory
 {
-  using global::System;
-  using Telerik.OpenAccess;
   using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using dSPABase=torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
-  using global::System.Xml;
 
   /// <summary>
   /// The HwAttributeValue element as callers walk and edit it: its descriptors and methods.

@@ -1,14 +1,7 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementCategory
 {
-  using global::System;
-  using global::System.Xml;
-  using Telerik.OpenAccess;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using global::System.Collections.Generic;
 
   /// <summary>
   /// The HwCategory element as callers walk and edit it: its descriptors and methods.

@@ -1,7 +1,5 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndProtection
 {
-  using global::System;
-  using global::System.Xml;
   using Entities.EntityFoundation;
   using Entities.EntityFoundation.Core;
   using Entities.EntityFoundation.EntityDescriptors;

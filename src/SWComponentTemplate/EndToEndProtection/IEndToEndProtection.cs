@@ -1,16 +1,10 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndProtection
 {
-  using global::System.Collections.Generic;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtection;
   using torneTec.SystemDesk.Entities.EntityFoundation;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using Telerik.OpenAccess;
 
   /// <summary>
   /// The EndToEndProtection element as callers walk and edit it: its descriptors and methods.

@@ -1,15 +1,6 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
-  using Telerik.OpenAccess;
-  using Telerik.OpenAccess.RT;
-  using Telerik.OpenAccess.SPI.dataobjects;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using global::System.Reflection;
-  using global::System.ComponentModel;
-  using global::System;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;

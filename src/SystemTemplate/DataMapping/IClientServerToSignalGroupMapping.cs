@@ -1,14 +1,6 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 {
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.Linq.Expressions;
-  using global::System.Xml;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
   using Fibex.FibexCore;
 

@@ -1,11 +1,6 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping
 {
-  using global::System;
-  using global::System.Reflection;
-  using global::System.ComponentModel;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 
   /// <summary>
   /// The CommunicationControllerMapping element as callers walk and edit it: its descriptors and methods.

@@ -1,15 +1,7 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping
 {
   using torneTec.SystemDesk.Entities.EntityFoundation;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.ComponentModel;
-  using global::System.Xml;
-  using global::System.Xml.Schema;
 
   /// <summary>
   /// The ECUMapping element as callers walk and edit it: its descriptors and methods.

@@ -1,17 +1,8 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.EndToEndProtection
 {
   using global::System;
-  using global::System.ComponentModel;
-  using global::System.Globalization;
-  using global::System.Xml;
-  using global::System.Xml.Serialization;
   using torneTec.SystemDesk.Entities.EntityFoundation;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using Telerik.OpenAccess.SPI;
-  using Telerik.OpenAccess.RT;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;

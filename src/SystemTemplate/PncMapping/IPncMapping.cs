@@ -4,17 +4,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.PncMapping
   using global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate;
   using global::torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
-  using global::torneTec.SystemDesk.Entities.EntityFoundation;
-  using global::torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using global::torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using global::torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using global::torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.ComponentModel;
-  using global::System.Xml;
-  using global::Telerik.OpenAccess;
-  using global::Telerik.OpenAccess.SPI.dataobjects;
 
   /// <summary>
   /// The PncMapping element as callers walk and edit it: its descriptors and methods.

@@ -1,29 +1,15 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 {
-  using global::System;
-  using global::System.ComponentModel;
-  using global::System.Xml.Serialization;
-  using global::System.Linq;
-  using global::System.Linq.Expressions;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
   using torneTec.SystemDesk.Entities.AUTOSAR403;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements;
   using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation;
   using FoundationCoreBaseElement = torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement;
   using FoundationCoreIBaseElement = torneTec.SystemDesk.Entities.EntityFoundation.Core.IBaseElement;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using global::System.Xml.Schema;
   using torneTec.SystemDesk;
-  using global::System.Collections;
-  using global::System.Collections.Generic;
-  using global::System.IO;
-  using global::System.Xml;
 
   /// <summary>
   /// The EcuResourceEstimation element as callers walk and edit it: its descriptors and methods.

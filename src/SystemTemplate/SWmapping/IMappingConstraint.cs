@@ -1,14 +1,9 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 {
-  using global::System;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 
   /// <summary>
   /// The MappingConstraint element as callers walk and edit it: its descriptors and methods.

@@ -1,18 +1,10 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 {
-  using global::System;
   using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using Telerik.OpenAccess;
-  using Telerik.OpenAccess.SPI.dataobjects;
-  using global::System.Collections.Generic;
-  using global::System.Xml;
 
   /// <summary>
   /// The SwcToEcuMapping element as callers walk and edit it: its descriptors and methods.

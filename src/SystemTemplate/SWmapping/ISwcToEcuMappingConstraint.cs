@@ -1,17 +1,7 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 {
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.Xml;
-  using global::System.Xml.Serialization;
-  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
-  using torneTec.SystemDesk.Entities.EntityFoundation;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using Telerik.OpenAccess;
   using EntityDescriptors = torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
 
   /// <summary>

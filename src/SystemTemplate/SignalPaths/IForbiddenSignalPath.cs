@@ -10,8 +10,6 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
   using ENT14=torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
   using ENT24=torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using ENT25=Telerik.OpenAccess.SPI;
-  using global::System;
-  using global::System.Collections.Generic;
 
   /// <summary>
   /// The ForbiddenSignalPath element as callers walk and edit it: its descriptors and methods.

@@ -1,17 +1,7 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 {
-  using Telerik.OpenAccess;
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::System.ComponentModel;
-  using global::System.Xml;
   using torneTec.SystemDesk.Entities;
-  using torneTec.SystemDesk.Entities.EntityFoundation;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate;
 
   /// <summary>

@@ -1,11 +1,6 @@
 namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 {
-  using global::System.Diagnostics;
-  using global::System.ComponentModel;
-  using global::torneTec.SystemDesk.Entities.EntityFoundation.Core;
   using global::torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
-  using global::torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
-  using global::torneTec.SystemDesk.Entities.EntityFoundation.Xml;
   using global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
   using global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using global::torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements;
