@@ -41,7 +41,6 @@ namespace Telerik.OpenAccess.RT
     }
 
     private static readonly Dictionary<Type, Registration> registrations = new Dictionary<Type, Registration>();
-    private static readonly HashSet<Type> assemblyTypes = new HashSet<Type>();
 
     public static void RegisterType(Type type, Type proxy, RegistryFieldInfo[] fields, Type baseType, CreateInstance factory)
     {
@@ -51,12 +50,12 @@ namespace Telerik.OpenAccess.RT
       }
     }
 
-    /// <summary>Announces persistent types that belong together; their registration runs on first use.</summary>
+    /// <summary>Registers persistent types that belong together, by running their static constructors.</summary>
     public static void RegisterAssembly(params Type[] types)
     {
-      lock (registrations)
+      foreach (Type type in types)
       {
-        assemblyTypes.UnionWith(types);
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
       }
     }
 
