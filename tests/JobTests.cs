@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Xml;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Entities.EntityFoundation.Xml;
 using Example;
 using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate;
 using torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementCategory;
@@ -24,6 +27,20 @@ namespace Autosar403Entities.Tests
       string[] kinds = model.Elements.Select(e => e.Tag).Distinct().OrderBy(t => t).ToArray();
       Assert.Equal(ArxmlModel.Kinds.Keys.OrderBy(t => t), kinds);
       Assert.All(kinds, kind => Assert.Contains(model.Elements, e => e.Tag == kind && e.Element.Children.Any()));
+
+      // A second read of an element reuses its named children and drops none of its content.
+      Assert.All(model.Elements, e =>
+      {
+        string content = Arxml.Content(e.Element);
+        BaseElement[] named = e.Element.Children.OfType<Identifiable>().ToArray();
+        using (XmlReader reader = XmlReader.Create(new StringReader("<" + e.Tag + content.Substring("<CONTENT".Length, content.Length - "<CONTENT".Length - "CONTENT>".Length) + e.Tag + ">"), new XmlReaderSettings { IgnoreWhitespace = true }))
+        {
+          reader.MoveToContent();
+          e.Element.ReadFromXml(reader, reader.ReadIdentifiableHeader());
+        }
+        Assert.Equal(content, Arxml.Content(e.Element));
+        Assert.All(named, child => Assert.Contains(child, e.Element.Children));
+      });
     }
 
     [Fact]
