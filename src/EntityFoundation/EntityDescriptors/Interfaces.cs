@@ -36,17 +36,11 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     ElementCheckResult CheckSet(T value);
   }
 
-  public interface IPrimitiveListDescriptor<T> : IBaseDescriptor, IEnumerable<T>
+  public interface IPrimitiveListDescriptor<T> : IListDescriptor<T>
   {
-    int Count { get; }
-
     void Add(T value);
 
     ElementCheckResult TryAdd(T value);
-
-    bool Remove(T value);
-
-    void Clear();
   }
 
   public interface IPropertyDescriptor<T> : IBaseDescriptor, INotifyPropertyChanged

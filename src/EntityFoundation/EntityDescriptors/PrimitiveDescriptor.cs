@@ -66,8 +66,8 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     }
   }
 
-  /// <summary>A list of values; the generated code also handles it as an IListDescriptor.</summary>
-  public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>, IListDescriptor<T>
+  /// <summary>A list of values, kept between its minimum and maximum occurrences.</summary>
+  public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>
   {
     private readonly Func<BaseElement, IList<T>> getList;
     private readonly Func<BaseElement, T, ElementCheckResult> checkAdd;
@@ -127,12 +127,22 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
 
     public bool Remove(T value)
     {
-      return this.List.Remove(value);
+      BaseElement.EvaluateResultForException(this.TryRemove(value));
+      return true;
     }
 
     public ElementCheckResult TryRemove(T value)
     {
-      return this.List.Remove(value) ? ElementCheckResult.Valid : new ElementCheckResult("The value is not in " + this.PropertyName + ".");
+      if (!this.List.Contains(value))
+      {
+        return new ElementCheckResult("The value is not in " + this.PropertyName + ".");
+      }
+      if (this.Count <= this.MinOccurs)
+      {
+        return new ElementCheckResult(this.PropertyName + " needs at least " + this.MinOccurs + " values.");
+      }
+      this.List.Remove(value);
+      return ElementCheckResult.Valid;
     }
 
     public bool TryMove(T value, int index)
