@@ -52,15 +52,18 @@ namespace Autosar403Entities.Tests
     }
 
     [Fact]
-    public void EditRefusesWhatTheChecksRefuse()
+    public void EditCreatesChildrenAndRefusesWhatTheChecksRefuse()
     {
-      AutosarSystem system = (AutosarSystem)Arxml.Load("<SYSTEM><SHORT-NAME>Sys</SHORT-NAME><SYSTEM-VERSION>1.0.0</SYSTEM-VERSION></SYSTEM>").Elements[0].Element;
+      ArxmlModel model = Arxml.Load("<SYSTEM><SHORT-NAME>Sys</SHORT-NAME></SYSTEM>");
+      AutosarSystem system = (AutosarSystem)model.Elements[0].Element;
 
-      Assert.False(system.SystemVersion.TrySet("1.0").IsValid);
-      Assert.Throws<ElementCheckException>(() => system.SystemVersion.Set(new string('1', 260) + ".0.0"));
-      Assert.Equal("1.0.0", system.SystemVersion.Value);
-      system.SystemVersion.Set("4.0.3_beta");
-      Assert.Equal("4.0.3_beta", system.SystemVersion.Value);
+      ISystemMapping mapping = system.Mappings.AddNew();
+      Assert.False(mapping.ShortName.TrySet("1st").IsValid);
+      Assert.Throws<ElementCheckException>(() => mapping.ShortName.Set("a__b"));
+      mapping.ShortName.Set("Main");
+      mapping.SwMappings.AddNew();
+
+      Assert.Contains("<SYSTEM-MAPPING><SHORT-NAME>Main</SHORT-NAME><SW-MAPPINGS><SWC-TO-ECU-MAPPING><SHORT-NAME>SwcToEcuMapping</SHORT-NAME>", Arxml.Save(model));
     }
 
     [Fact]

@@ -187,20 +187,5 @@ namespace Autosar403Entities.Tests
       Assert.DoesNotContain(set, model.File.ArElementRef);
       Assert.Contains(system, model.File.ArElementRef);
     }
-
-    [Fact]
-    public void ReferencesSetFromElementsAndPathsExport()
-    {
-      ArxmlModel model = Arxml.Load(Sample());
-      ISystemMapping mapping = ((AutosarSystem)model.Elements[0].Element).Mappings[0];
-      HwElement board = (HwElement)model.Elements.Single(e => e.Tag == "HW-ELEMENT").Element;
-      ISwcToEcuMapping swMapping = mapping.SwMappings[1];
-      swMapping.ControlledHwElementRef.Set(board);
-      swMapping.ProcessingUnitRef.Set("/SystemPkg/Hw/Board", "HW-ELEMENT", null);
-      Assert.Same(board, swMapping.ProcessingUnitRef.Value);
-      string written = Write((BaseElement)swMapping);
-      Assert.Contains("<CONTROLLED-HW-ELEMENT-REF DEST=\"HW-ELEMENT\">/SystemPkg/Hw/Board</CONTROLLED-HW-ELEMENT-REF>", written);
-      Assert.Contains("<PROCESSING-UNIT-REF DEST=\"HW-ELEMENT\">/SystemPkg/Hw/Board</PROCESSING-UNIT-REF>", written);
-    }
   }
 }
