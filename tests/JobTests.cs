@@ -58,10 +58,15 @@ namespace Autosar403Entities.Tests
       AutosarSystem system = (AutosarSystem)model.Elements[0].Element;
 
       ISystemMapping mapping = system.Mappings.AddNew();
+      string changed = null;
+      mapping.ShortName.PropertyChanged += (sender, e) => changed = e.PropertyName;
       Assert.False(mapping.ShortName.TrySet("1st").IsValid);
       Assert.Throws<ElementCheckException>(() => mapping.ShortName.Set("a__b"));
+      Assert.Null(changed);
       mapping.ShortName.Set("Main");
+      Assert.Equal("ShortName", changed);
       mapping.SwMappings.AddNew();
+      Assert.Equal("SwcToEcuMapping_1", mapping.SwMappings.AddNew().ShortName.Value);
 
       Assert.Contains("<SYSTEM-MAPPING><SHORT-NAME>Main</SHORT-NAME><SW-MAPPINGS><SWC-TO-ECU-MAPPING><SHORT-NAME>SwcToEcuMapping</SHORT-NAME>", Arxml.Save(model));
     }
