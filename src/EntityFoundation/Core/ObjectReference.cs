@@ -139,11 +139,6 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
       this.reference = reference;
     }
 
-    public bool IsResolved
-    {
-      get { return this.reference.Target != null; }
-    }
-
     public ARPathExportInformation ExportInformation
     {
       get

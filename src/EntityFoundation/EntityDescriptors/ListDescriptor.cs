@@ -17,7 +17,6 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     private readonly Func<BaseElement, IList<C>> getList;
     private readonly Func<BaseElement, IMixedContentDescriptor> mixedContent;
     private readonly Func<BaseElement, ElementCheckResult> checkAdd;
-    private readonly Func<BaseElement, I, ElementCheckResult> checkRemove;
 
     public ListDescriptor(string propertyName, BaseElement owner, Func<BaseElement, IList<C>> getter, Checks checks = null, bool isVisible = true, Func<BaseElement, IMixedContentDescriptor> mixedContent = null, int lowerMultiplicity = 0, int upperMultiplicity = int.MaxValue)
       : base(propertyName, owner, isVisible)
@@ -27,7 +26,6 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
       this.MinOccurs = lowerMultiplicity;
       this.MaxOccurs = upperMultiplicity;
       this.checkAdd = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckAddExpression);
-      this.checkRemove = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckRemoveExpression);
     }
 
     public int MinOccurs { get; private set; }
@@ -75,24 +73,16 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     public ElementCheckResult TryRemove(I value)
     {
       C item = value as C;
-      ElementCheckResult result;
       if (item == null || !this.List.Contains(item))
       {
-        result = new ElementCheckResult("The element is not in " + this.PropertyName + ".");
+        return new ElementCheckResult("The element is not in " + this.PropertyName + ".");
       }
-      else if (this.Count <= this.MinOccurs)
+      if (this.Count <= this.MinOccurs)
       {
-        result = new ElementCheckResult(this.PropertyName + " needs at least " + this.MinOccurs + " elements.");
+        return new ElementCheckResult(this.PropertyName + " needs at least " + this.MinOccurs + " elements.");
       }
-      else
-      {
-        result = Run(this.checkRemove, this.Owner, value);
-      }
-      if (result.IsValid)
-      {
-        this.RemoveItem(item);
-      }
-      return result;
+      this.RemoveItem(item);
+      return ElementCheckResult.Valid;
     }
 
     private void RemoveItem(C item)
@@ -170,17 +160,10 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     {
       internal Expression<Func<BaseElement, ElementCheckResult>> CheckAddExpression { get; private set; }
 
-      internal Expression<Func<BaseElement, I, ElementCheckResult>> CheckRemoveExpression { get; private set; }
-
       /// <summary>A check that every new item of the list must pass, whatever its kind.</summary>
       public void AddCheckAdd(Expression<Func<BaseElement, ElementCheckResult>> customCheckAdd)
       {
         this.CheckAddExpression = ExpressionHelper.CombineWithoutParam(this.CheckAddExpression, customCheckAdd);
-      }
-
-      public void AddCheckRemove(Expression<Func<BaseElement, I, ElementCheckResult>> customCheckRemove)
-      {
-        this.CheckRemoveExpression = ExpressionHelper.Combine(this.CheckRemoveExpression, customCheckRemove);
       }
     }
   }

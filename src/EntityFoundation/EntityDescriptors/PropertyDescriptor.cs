@@ -12,7 +12,6 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
   {
     private readonly Func<BaseElement, C> getter;
     private readonly Action<BaseElement, C> setter;
-    private readonly Func<BaseElement, ElementCheckResult> checkClear;
 
     public PropertyDescriptor(string propertyName, BaseElement owner, Func<BaseElement, C> getter, Action<BaseElement, C> setter, Checks checks = null, bool isVisible = true, bool isMandatory = false)
       : base(propertyName, owner, isVisible)
@@ -20,7 +19,6 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
       this.getter = getter;
       this.setter = setter;
       this.IsMandatory = isMandatory;
-      this.checkClear = ExpressionHelper.CompileExpression(checks == null ? null : checks.CheckClearExpression);
     }
 
     public bool IsMandatory { get; private set; }
@@ -39,17 +37,7 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
     /// <summary>Removes the child; the old one leaves the owner's children.</summary>
     public void Clear()
     {
-      BaseElement.EvaluateResultForException(this.TryClear());
-    }
-
-    public ElementCheckResult TryClear()
-    {
-      ElementCheckResult result = Run(this.checkClear, this.Owner);
-      if (result.IsValid)
-      {
-        this.Replace(null);
-      }
-      return result;
+      this.Replace(null);
     }
 
     protected void Replace(C value)
@@ -83,14 +71,9 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors
       return Run(check, this.Owner);
     }
 
+    /// <summary>The checks of a property; those of its kinds are added by the derived Checks classes.</summary>
     public class Checks
     {
-      internal Expression<Func<BaseElement, ElementCheckResult>> CheckClearExpression { get; private set; }
-
-      public void AddCheckClear(Expression<Func<BaseElement, ElementCheckResult>> customCheckClear)
-      {
-        this.CheckClearExpression = ExpressionHelper.CombineWithoutParam(this.CheckClearExpression, customCheckClear);
-      }
     }
   }
 
