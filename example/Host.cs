@@ -129,40 +129,40 @@ namespace Example
       while (header != null)
       {
         Package package = new Package(header.ShortName, owner);
-        if (reader.IsStartElement("ELEMENTS", reader.NamespaceURI) && !reader.IsEmptyElement)
+        if (reader.IsStartElement("ELEMENTS", reader.NamespaceURI))
         {
-          reader.Read();
-          IdentifiableHeader elementHeader = reader.ReadIdentifiableHeader();
-          while (elementHeader != null)
+          if (!reader.IsEmptyElement)
           {
-            Func<string, BaseElement, ARElement> create;
-            if (Kinds.TryGetValue(elementHeader.ElementName, out create))
+            reader.Read();
+            IdentifiableHeader elementHeader = reader.ReadIdentifiableHeader();
+            while (elementHeader != null)
             {
-              ARElement element = create(elementHeader.ShortName, package);
-              try
+              Func<string, BaseElement, ARElement> create;
+              if (Kinds.TryGetValue(elementHeader.ElementName, out create))
               {
-                element.ReadFromXml(reader, elementHeader);
+                ARElement element = create(elementHeader.ShortName, package);
+                try
+                {
+                  element.ReadFromXml(reader, elementHeader);
+                }
+                catch (ElementCheckException e)
+                {
+                  throw new ElementCheckException(new ElementCheckResult(elementHeader.ElementName + " " + elementHeader.ShortName + ": " + e.Message));
+                }
+                this.Elements.Add(new PackagedElement { Tag = elementHeader.ElementName, Element = element });
               }
-              catch (ElementCheckException e)
+              else
               {
-                throw new ElementCheckException(new ElementCheckResult(elementHeader.ElementName + " " + elementHeader.ShortName + ": " + e.Message));
+                this.Skipped.Add(elementHeader.ElementName);
+                while (reader.NodeType != XmlNodeType.EndElement)
+                {
+                  reader.SkipOutToNext();
+                }
               }
-              this.Elements.Add(new PackagedElement { Tag = elementHeader.ElementName, Element = element });
+              reader.SkipOutToNext();
+              elementHeader = reader.ReadIdentifiableHeader();
             }
-            else
-            {
-              this.Skipped.Add(elementHeader.ElementName);
-              while (reader.NodeType != XmlNodeType.EndElement)
-              {
-                reader.SkipOutToNext();
-              }
-            }
-            reader.SkipOutToNext();
-            elementHeader = reader.ReadIdentifiableHeader();
           }
-        }
-        if (reader.IsStartElement("ELEMENTS", reader.NamespaceURI) || reader.NodeType == XmlNodeType.EndElement && reader.LocalName == "ELEMENTS")
-        {
           reader.SkipOutToNext();
         }
         if (reader.IsStartElement("AR-PACKAGES", reader.NamespaceURI))
