@@ -218,9 +218,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementC
       HwAttributeValues.Clear();
       if (reader.IsStartElement("HW-ATTRIBUTE-VALUES", reader.NamespaceURI))
       {
-        // An empty HW-ATTRIBUTE-VALUES element that also has no attributes is skipped without
+        // An empty HW-ATTRIBUTE-VALUES element is skipped without
         // reading any children.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
