@@ -139,9 +139,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndPr
 			ReceiverIrefs.Clear ( );
 			if ( reader.IsStartElement ( "RECEIVER-IREFS", reader.NamespaceURI ) )
 			{
-				// An empty element with no attributes has no child entries and no end tag to read
-				// past, so it is skipped as a whole.
-				if ( reader.IsEmptyElement && !reader.HasAttributes )
+				// An empty element, with or without attributes, has no child entries and no end tag
+				// to read past, so it is skipped as a whole.
+				if ( reader.IsEmptyElement )
 				{
 					reader.SkipOutToNext ( );
 				}
