@@ -325,8 +325,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 			{
 				// A self-closing element has no end tag to step into. It is skipped whole here,
 				// because the Read/loop branch would otherwise consume the next sibling. An empty
-				// element that carries attributes goes through the loop branch instead.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				// element that carries attributes is skipped the same way.
+				if (reader.IsEmptyElement)
 				{
 				    XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -387,7 +387,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 			// defines the list after reading.
 			if (reader.IsStartElement("PRIMITIVE-TYPE-MAPPINGS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 				    XmlReaderHelper.SkipOutToNext(reader);
 				}
