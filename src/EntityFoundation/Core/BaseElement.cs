@@ -278,7 +278,20 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
     [EditorBrowsable(EditorBrowsableState.Never)]
     protected virtual object OpenAccessEnhancedMemberwiseClone()
     {
-      return this.MemberwiseClone();
+      // The descriptors cached in fields are bound to this element, so the clone drops them and
+      // builds its own on first access.
+      object clone = this.MemberwiseClone();
+      for (Type type = this.GetType(); type != typeof(BaseElement); type = type.BaseType)
+      {
+        foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+        {
+          if (typeof(IBaseDescriptor).IsAssignableFrom(field.FieldType))
+          {
+            field.SetValue(clone, null);
+          }
+        }
+      }
+      return clone;
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -668,8 +668,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override object OpenAccessEnhancedMemberwiseClone()
 		{
-			// This class adds nothing to the base clone, so the descriptors cached in fields are
-			// carried over unchanged by the memberwise copy.
+			// This class adds nothing to the base clone, which drops the descriptors cached in
+			// fields, so that the copy builds its own on first access.
 			torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping copy = ((torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapping.ECUMapping)(base.OpenAccessEnhancedMemberwiseClone()));
 			return copy;
 		}
