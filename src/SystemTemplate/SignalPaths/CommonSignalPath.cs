@@ -138,8 +138,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
             {
                 // A self-closing OPERATIONS element has no children and no end tag. Skipping it
                 // directly keeps the loop below from waiting for an EndElement that never comes.
-                // If the element carries attributes, the normal path below is taken instead.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                // This holds whether or not the element carries attributes.
+                if (reader.IsEmptyElement)
                 {
                     reader.SkipOutToNext();
                 }
@@ -168,9 +168,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 			Signals.Clear();
             if (reader.IsStartElement("SIGNALS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
-                    // An empty SIGNALS element with no attributes ends the read here. Nothing
+                    // An empty SIGNALS element ends the read here. Nothing
                     // follows SIGNALS in this method, so the early return skips no further work.
                     reader.SkipOutToNext();
                     return;
