@@ -130,9 +130,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
       // with the elements in the reverse order would not have its operations read.
       if (reader.IsStartElement("OPERATIONS", reader.NamespaceURI))
       {
-        // A self-closing element that carries attributes is still sent down the element-reading
-        // path.
-        if (!reader.IsEmptyElement || reader.HasAttributes)
+        // A self-closing element, with or without attributes, is skipped without reading items.
+        if (!reader.IsEmptyElement)
         {
           reader.Read();
           reader.MoveToContent();
@@ -156,7 +155,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
       Signals.Clear();
       if (reader.IsStartElement("SIGNALS", reader.NamespaceURI))
       {
-        if (!reader.IsEmptyElement || reader.HasAttributes)
+        if (!reader.IsEmptyElement)
         {
           reader.Read();
           reader.MoveToContent();
