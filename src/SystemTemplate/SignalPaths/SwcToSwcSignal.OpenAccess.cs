@@ -48,9 +48,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
       this.DataElementIrefs.Clear();
       if (reader.IsStartElement("DATA-ELEMENT-IREFS", reader.NamespaceURI))
       {
-        // An empty tag with no attributes holds no items, so it is skipped without stepping inside
-        // it.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        // An empty tag holds no items, whatever attributes it carries, so it is skipped without
+        // stepping inside it.
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
