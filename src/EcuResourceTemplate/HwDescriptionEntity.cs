@@ -134,10 +134,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate {
             }
             ((torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.IListDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementCategory.IHwAttributeValue>)(this.HwAttributeValues)).Clear();
             if (reader.IsStartElement("HW-ATTRIBUTE-VALUES", reader.NamespaceURI)) {
-                // An empty element with no attributes carries no values and is skipped whole. An
-                // empty element that has attributes is still entered like a non-empty one.
-                if (((reader.IsEmptyElement == true) 
-                            && (reader.HasAttributes == false))) {
+                // An empty element, with or without attributes, carries no values and is skipped
+                // whole.
+                if ((reader.IsEmptyElement == true)) {
                     torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                 }
                 else {

@@ -275,9 +275,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
             ((IListDescriptor<IHwAttributeValue>)HwAttributeValues).Clear();
             if (reader.IsStartElement("HW-ATTRIBUTE-VALUES", reader.NamespaceURI))
             {
-                // An element that is empty but has attributes goes to the else branch. After Read,
-                // the reader is on the next sibling instead of an end element.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                // An empty element, with or without attributes, is skipped whole; after Read, the
+                // reader would stand on the next sibling instead of an end element.
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -301,7 +301,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 			// The reader only looks at the current start element and never searches ahead.
 			if (reader.IsStartElement("NESTED-ELEMENTS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -324,7 +324,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 			// touched by this read are deleted afterwards.
 			if (reader.IsStartElement("HW-PIN-GROUPS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -368,7 +368,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
             ((IListDescriptor<IHwElementConnector>)HwElementConnections).Clear();
             if (reader.IsStartElement("HW-ELEMENT-CONNECTIONS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     // An empty HW-ELEMENT-CONNECTIONS element is the last part this method reads,

@@ -229,9 +229,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
             HwPinGroupConnections.Clear();
             if (reader.IsStartElement("HW-PIN-GROUP-CONNECTIONS", reader.NamespaceURI))
             {
-                // A self-closing wrapper with attributes still goes down the Read path, so only a
-                // bare empty element is skipped directly.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                // A self-closing wrapper, with or without attributes, has no children and no end tag,
+                // so it is skipped directly.
+                if (reader.IsEmptyElement)
                     XmlReaderHelper.SkipOutToNext(reader);
                 else
                 {
@@ -257,7 +257,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
             HwPinConnections.Clear();
             if (reader.IsStartElement("HW-PIN-CONNECTIONS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                     XmlReaderHelper.SkipOutToNext(reader);
                 else
                 {

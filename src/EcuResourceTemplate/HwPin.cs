@@ -306,9 +306,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
             HwAttributeValues.Clear();
             if (reader.IsStartElement("HW-ATTRIBUTE-VALUES", reader.NamespaceURI))
             {
-                // A self-closing element with no attributes holds no values to read; one that has
-                // attributes still goes through the read path.
-                if (reader.IsEmptyElement && !(reader.HasAttributes))
+                // A self-closing element holds no values to read, whatever attributes it carries,
+                // so it is skipped.
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

@@ -258,9 +258,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 			((IListDescriptor<IHwAttributeValue>)(this.HwAttributeValues)).Clear();
 			if (reader.IsStartElement("HW-ATTRIBUTE-VALUES", reader.NamespaceURI))
 			{
-                // An empty element with no attributes carries no values, so it is skipped and the
+                // An empty element carries no values, so it is skipped and the
                 // list stays empty after the Clear above.
-                if (reader.IsEmptyElement && reader.HasAttributes == false)
+                if (reader.IsEmptyElement)
                 {
                     // old exports has empty elements
                     XmlReaderHelper.SkipOutToNext(reader);

@@ -167,9 +167,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
 
             if (reader.IsStartElement("HW-PIN-CONNECTIONS", reader.NamespaceURI))
             {
-                // An empty HW-PIN-CONNECTIONS element with no attributes has no content and no end
+                // An empty HW-PIN-CONNECTIONS element has no content and no end
                 // tag, so it is skipped instead of being read into.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

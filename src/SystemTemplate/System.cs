@@ -369,7 +369,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
       // SYSTEM-DOCUMENTATIONS: Chapter [0..*]
       if (reader.IsStartElement("SYSTEM-DOCUMENTATIONS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           // empty node like <TEST/>
           XmlReaderHelper.SkipOutToNext(reader);
@@ -436,7 +436,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 
       if (reader.IsStartElement("FIBEX-ELEMENTS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           // empty node like <TEST/>
           XmlReaderHelper.SkipOutToNext(reader);
@@ -462,7 +462,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
       // MAPPINGS: SystemMapping [0..*]
       if (reader.IsStartElement("MAPPINGS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           // empty node like <TEST/>
           XmlReaderHelper.SkipOutToNext(reader);
@@ -538,7 +538,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
       // ROOT-SOFTWARE-COMPOSITIONS: RootSwCompositionPrototype [0..*]
       if (reader.IsStartElement("ROOT-SOFTWARE-COMPOSITIONS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           // empty node like <TEST/>
           XmlReaderHelper.SkipOutToNext(reader);

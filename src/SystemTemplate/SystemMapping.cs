@@ -331,8 +331,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// section leaves the list empty.
 			if (reader.IsStartElement("DATA-MAPPINGS", reader.NamespaceURI))
 			{
-				// A self-closing element without attributes has no children and is only skipped.
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				// A self-closing element has no children and is only skipped.
+				if (!reader.IsEmptyElement)
 				{
 					// This steps into the wrapper and lands on the first child element.
 					reader.Read();
@@ -380,7 +380,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// Read: EcuResourceMappings
 			if (reader.IsStartElement("ECU-RESOURCE-MAPPINGS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -440,7 +440,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// file.
 			if (reader.IsStartElement("MAPPING-CONSTRAINTS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -482,7 +482,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// PNC mappings have a single kind, so every child is read as a PncMapping.
 			if (reader.IsStartElement("PNC-MAPPINGS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -509,7 +509,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// being cleared.
 			if (reader.IsStartElement("RESOURCE-ESTIMATIONS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -535,7 +535,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// creatable kinds.
 			if (reader.IsStartElement("SIGNAL-PATH-CONSTRAINTS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -579,7 +579,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// Read: SwImplMappings
 			if (reader.IsStartElement("SW-IMPL-MAPPINGS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -628,7 +628,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate
 			// Read: SwMappings
 			if (reader.IsStartElement("SW-MAPPINGS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();

@@ -138,10 +138,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
                 AliasNames.Clear();
                 if (reader.IsStartElement("ALIAS-NAMES", reader.NamespaceURI)) 
                   {
-                    // An empty <ALIAS-NAMES/> without attributes has no end tag to consume. The
+                    // An empty <ALIAS-NAMES/>, with or without attributes, has no end tag to consume. The
                     // reader is therefore moved past it and the method returns at once, leaving
                     // the list empty.
-                    if (reader.IsEmptyElement && !reader.HasAttributes) 
+                    if (reader.IsEmptyElement) 
                     {
                       reader.SkipOutToNext();
                       return;

@@ -84,9 +84,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.FlatMap
             // existing instance stays untouched and is removed by DeleteUntouched below.
             if (reader.IsStartElement("INSTANCES", reader.NamespaceURI))
             {
-                // An empty element with attributes still goes through the read branch so that the
-                // attribute-bearing start tag is consumed.
-                if ((reader.IsEmptyElement) && (!reader.HasAttributes))
+                // An empty element, with or without attributes, has no children and no end tag, so it
+                // is skipped whole.
+                if (reader.IsEmptyElement)
                 {
                     reader.SkipOutToNext();
                 }

@@ -176,9 +176,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementC
 			base.ReadFromXml(reader, header);
 			if (reader.IsStartElement("HW-ATTRIBUTE-LITERALS", reader.NamespaceURI))
 			{
-				// An empty element with no attributes has no children; skipping it avoids reading
+				// An empty element has no children, whatever attributes it carries; skipping it avoids reading
 				// a header past the list.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}

@@ -96,9 +96,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate.HwElementC
       // XML is the full list, not a patch.
       if (reader.IsStartElement("HW-ATTRIBUTE-DEFS", reader.NamespaceURI))
       {
-        // An empty wrapper without attributes has no children and no end tag, so it is skipped as
+        // An empty wrapper, with or without attributes, has no children and no end tag, so it is skipped as
         // a whole. Calling Read here would step past it.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }

@@ -213,7 +213,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndPr
             // to any already held.
             if (reader.IsStartElement("DATA-IDS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                     XmlReaderHelper.SkipOutToNext(reader);
                 else
                 {

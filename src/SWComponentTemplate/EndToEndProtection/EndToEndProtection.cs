@@ -240,9 +240,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndPr
       // missing wrapper element leaves the list empty.
       if (reader.IsStartElement("END-TO-END-PROTECTION-I-SIGNAL-I-PDUS", reader.NamespaceURI))
       {
-        // An empty wrapper with no attributes has no children and no end tag, so it is skipped at
+        // An empty wrapper has no children and no end tag, so it is skipped at
         // once. Entering the loop would otherwise run past the wrapper.
-        if ((reader.IsEmptyElement && (reader.HasAttributes == false)))
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -269,7 +269,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndPr
       // absent.
       if (reader.IsStartElement("END-TO-END-PROTECTION-VARIABLE-PROTOTYPES", reader.NamespaceURI))
       {
-        if ((reader.IsEmptyElement && (reader.HasAttributes == false)))
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }

@@ -127,7 +127,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.EndToEndPr
         base.ReadFromXml(reader, header);
         if(reader.IsStartElement("END-TO-END-PROTECTIONS", reader.NamespaceURI))
         {
-          if(reader.IsEmptyElement && !reader.HasAttributes)
+          if(reader.IsEmptyElement)
           { 
             XmlReaderHelper.SkipOutToNext(reader);
           }

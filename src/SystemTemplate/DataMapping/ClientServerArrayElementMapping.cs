@@ -182,9 +182,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             base.ReadFromXml(reader, header);
             // COMPLEX-TYPE-MAPPING
             if (reader.IsStartElement("COMPLEX-TYPE-MAPPING", reader.NamespaceURI)) {
-                // An empty wrapper without attributes carries no variant. It is treated like an
+                // An empty wrapper carries no variant. It is treated like an
                 // absent element, so the existing value is cleared rather than kept.
-                if ((reader.IsEmptyElement && (reader.HasAttributes == false))) {
+                if (reader.IsEmptyElement) {
                     torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                     // Requirement 30.29.02.01 
                     // CreateableChoiceProperties shall not be fetched automatically by a descriptor (e.g. via EnsureResolved)

@@ -69,9 +69,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             base.ReadFromXml(reader, header);
             this.ArrayElementMappings.Clear();
             if (reader.IsStartElement("ARRAY-ELEMENT-MAPPINGS", reader.NamespaceURI)) {
-                // A self-closing element without attributes has no children and no end tag, so the
+                // A self-closing element has no children and no end tag, so the
                 // reader skips past it and keeps the list empty.
-                if ((reader.IsEmptyElement && (reader.HasAttributes == false))) {
+                if (reader.IsEmptyElement) {
                     torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                     return;
                 }

@@ -183,9 +183,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
             // ComplexTypeMapping, AggregationRole:Composite, Composite, 30
             if (reader.IsStartElement("COMPLEX-TYPE-MAPPING", reader.NamespaceURI))
             {
-                // An empty, attribute-less COMPLEX-TYPE-MAPPING element means the mapping is
+                // An empty COMPLEX-TYPE-MAPPING element means the mapping is
                 // absent, so any existing child is cleared rather than kept from an earlier load.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     if (this.ComplexTypeMapping.Value != null)

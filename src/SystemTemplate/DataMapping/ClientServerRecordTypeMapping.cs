@@ -76,9 +76,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 
             if (reader.IsStartElement("RECORD-ELEMENT-MAPPINGS", reader.NamespaceURI))
             {
-                // A self-closing element with no attributes has no children and no end tag, so it
+                // A self-closing element has no children and no end tag, so it
                 // is skipped whole; stepping inside it would read past this element.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     return;

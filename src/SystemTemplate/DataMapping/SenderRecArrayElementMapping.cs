@@ -157,9 +157,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
             
             if (reader.IsStartElement("COMPLEX-TYPE-MAPPING", reader.NamespaceURI))
             {
-                // An empty tag without attributes means the mapping is absent, so any existing
+                // An empty tag means the mapping is absent, so any existing
                 // value is cleared rather than kept.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     // no value in xml file --> clear the value

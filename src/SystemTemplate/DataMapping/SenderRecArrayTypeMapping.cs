@@ -130,9 +130,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
             // above.
             if (reader.IsStartElement("ARRAY-ELEMENT-MAPPINGS", reader.NamespaceURI))
             {
-                // An empty element with no attributes has no end tag to consume, so it is skipped
+                // An empty element has no end tag to consume, so it is skipped
                 // as a whole.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

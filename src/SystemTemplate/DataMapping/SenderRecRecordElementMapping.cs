@@ -167,9 +167,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 
       if (reader.IsStartElement("COMPLEX-TYPE-MAPPING", reader.NamespaceURI))
       {
-        // An empty COMPLEX-TYPE-MAPPING element with no attributes carries no content, so it is
+        // An empty COMPLEX-TYPE-MAPPING element carries no content, so it is
         // skipped. Any existing mapping is then removed so that the model matches the file.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           global::torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
           if (this.ComplexTypeMapping.Value != null)

@@ -63,9 +63,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping {
             RecordElementMappings.Clear();
             if (reader.IsStartElement("RECORD-ELEMENT-MAPPINGS", reader.NamespaceURI))   //RECORD-ELEMENT-MAPPINGS
             {
-                // An empty, attribute-free wrapper holds no children. The reader skips past it and
+                // An empty wrapper holds no children. The reader skips past it and
                 // returns, leaving the list empty as cleared above.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     return;

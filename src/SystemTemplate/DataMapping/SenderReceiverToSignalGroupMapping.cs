@@ -238,9 +238,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.DataMapping
 			
 			if(reader.IsStartElement("TYPE-MAPPING", reader.NamespaceURI))
 			{
-				// A self-closing TYPE-MAPPING with no attributes holds no variant. It is treated
+				// A self-closing TYPE-MAPPING holds no variant. It is treated
 				// like an absent element and clears the current mapping.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 					if (TypeMapping.Value != null)

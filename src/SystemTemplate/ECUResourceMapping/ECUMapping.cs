@@ -214,10 +214,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 			this.CommControllerMappings.Clear();
 			if (reader.IsStartElement("COMM-CONTROLLER-MAPPINGS", reader.NamespaceURI))
 			{
-				// A self-closing element with no attributes has no children and no end tag.
+				// A self-closing element has no children and no end tag.
 				// Calling Read and looping here would wrongly treat the next sibling as a list
 				// entry, so the element is skipped instead.
-				if (((reader.IsEmptyElement && !(reader.HasAttributes))))
+				if (reader.IsEmptyElement)
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -260,7 +260,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.ECUResourceMapp
 			this.HwPortMappings.Clear();
 			if (reader.IsStartElement("HW-PORT-MAPPINGS", reader.NamespaceURI))
 			{
-				if (((reader.IsEmptyElement && !(reader.HasAttributes))))
+				if (reader.IsEmptyElement)
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 				}

@@ -616,7 +616,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.PncMapping
       VfcIrefs.Clear();
       if (reader.IsStartElement("VFC-IREFS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }

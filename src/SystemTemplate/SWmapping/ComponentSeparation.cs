@@ -87,9 +87,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping {
             this.SeparatedComponentIrefs.Clear();
 
             if (reader.IsStartElement("SEPARATED-COMPONENT-IREFS", reader.NamespaceURI)) {
-                // An empty element with no attributes has no children to read; it is skipped,
+                // An empty element has no children to read; it is skipped,
                 // which leaves the list empty.
-                if (reader.IsEmptyElement && !reader.HasAttributes) {
+                if (reader.IsEmptyElement) {
                     XmlReaderHelper.SkipOutToNext(reader);
                     }
                 else {

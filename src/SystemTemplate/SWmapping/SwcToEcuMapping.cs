@@ -200,9 +200,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
             // that appears out of this order is not matched by these checks.
             if (reader.IsStartElement("COMPONENT-IREFS", reader.NamespaceURI))
             {
-                // An empty element with no attributes carries no items, so it is only skipped.
+                // An empty element carries no items, so it is only skipped.
                 // Entering the loop instead would start reading at the wrong node.
-                if ((reader.IsEmptyElement && !reader.HasAttributes))
+                if (reader.IsEmptyElement)
                 {
                     reader.SkipOutToNext();
                 }

@@ -187,9 +187,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 			ComponentIrefs.Clear();
 			if(reader.IsStartElement("COMPONENT-IREFS", reader.NamespaceURI))
 			{
-				// An empty container with no attributes has no end element to consume. It is
+				// An empty container has no end element to consume. It is
 				// skipped as a whole, and the list stays empty.
-				if(reader.IsEmptyElement && !reader.HasAttributes)
+				if(reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}

@@ -111,9 +111,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 			// SIGNALS. An element that appears out of this order is not picked up by its block.
 			if (reader.IsStartElement("OPERATIONS", reader.NamespaceURI))
 			{
-				// An element with no content but with attributes is still entered, so its
-				// attributes reach the reader. A bare empty element is only skipped.
-				if (reader.IsEmptyElement == false || reader.HasAttributes)
+				// An empty element, with or without attributes, has no children and no end tag,
+				// so it is only skipped.
+				if (reader.IsEmptyElement == false)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -164,7 +164,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
 			this.Signals.Clear();
 			if (reader.IsStartElement("SIGNALS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement == false || reader.HasAttributes)
+				if (reader.IsEmptyElement == false)
 				{
 					reader.Read();
 					reader.MoveToContent();

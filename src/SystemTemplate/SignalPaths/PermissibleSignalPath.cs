@@ -149,9 +149,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
             // therefore replaces its contents, and a missing block leaves that list empty.
             if (reader.IsStartElement("OPERATIONS", reader.NamespaceURI))
             {
-                // An empty element with no attributes has no children, so it is only skipped. Any
+                // An empty element has no children, so it is only skipped. Any
                 // other start tag goes to the child loop.
-                if ((reader.IsEmptyElement && !reader.HasAttributes))
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -198,7 +198,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
             ((IListDescriptor<ISwcToSwcSignal>)(this.Signals)).Clear();
             if (reader.IsStartElement("SIGNALS", reader.NamespaceURI))
             {
-                if ((reader.IsEmptyElement && !reader.HasAttributes))
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

@@ -155,7 +155,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SignalPaths
             {
                 // An empty OPERATION-IREFS element leaves the list empty. This is the last step of
                 // the method, so the early return skips nothing.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     return;
