@@ -44,6 +44,17 @@ namespace Autosar403Entities.Tests
     }
 
     [Fact]
+    public void ImportSkipsAnEmptyWrapperThatCarriesAttributes()
+    {
+      string system = "<SYSTEM><SHORT-NAME>Sys</SHORT-NAME>{0}<PNC-VECTOR-LENGTH>8</PNC-VECTOR-LENGTH></SYSTEM>";
+      string element = "<HW-ELEMENT><SHORT-NAME>Mcu</SHORT-NAME>{0}<HW-PIN-GROUPS><HW-PIN-GROUP><SHORT-NAME>Pins</SHORT-NAME></HW-PIN-GROUP></HW-PIN-GROUPS></HW-ELEMENT>";
+
+      ArxmlModel model = Arxml.Load(string.Format(system, "<MAPPINGS T=\"2026-12-13\"/>") + string.Format(element, "<NESTED-ELEMENTS T=\"2026-12-13\"/>"));
+
+      Arxml.AssertSame(string.Format(system, "") + string.Format(element, ""), Arxml.Save(model));
+    }
+
+    [Fact]
     public void ExportWritesTheSampleBackUnchanged()
     {
       string sample = File.ReadAllText(SamplePath);
