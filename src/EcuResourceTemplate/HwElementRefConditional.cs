@@ -329,10 +329,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate
         {
             // Both persistent fields are object references, so the base memberwise clone leaves
             // them shared with the original.
-            HwElementRefConditional cloneOf509 = (HwElementRefConditional)base.OpenAccessEnhancedMemberwiseClone();
+            HwElementRefConditional clone = (HwElementRefConditional)base.OpenAccessEnhancedMemberwiseClone();
 
 
-            return cloneOf509;
+            return clone;
         }
         #endregion
         #endregion
