@@ -169,6 +169,20 @@ namespace Autosar403Entities.Tests
       Assert.Same(Element<HwType>(model, "T"), copy.HwTypeRef.Value);
     }
 
+    [Fact]
+    public void AnEmptyAttributeValueReadsBackAsAValue()
+    {
+      ArxmlModel model = Arxml.Load("");
+      Described written = new Described(model.Root);
+      written.HwAttributeValues.AddNew();
+      written.HwAttributeValues.AddNew().Vt.Set("x");
+
+      Described read = new Described(model.Root);
+      Reread(read, Arxml.Content(written));
+
+      Assert.Equal(new string[] { null, "x" }, read.HwAttributeValues.Select(v => v.Vt.Value));
+    }
+
     private static T Element<T>(ArxmlModel model, string shortName)
     {
       return model.Elements.Select(e => e.Element).Where(e => e.ShortName.Value == shortName).OfType<T>().Single();
@@ -180,6 +194,23 @@ namespace Autosar403Entities.Tests
       {
         reader.MoveToContent();
         element.ReadFromXml(reader);
+      }
+    }
+
+    /// <summary>A host's own kind of hardware description; the library holds none.</summary>
+    private class Described : HwDescriptionEntity
+    {
+      public Described(BaseElement owner) : base(owner)
+      {
+      }
+
+      private Described(Described source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
+      {
+      }
+
+      public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+      {
+        return new Described(this, newOwner, copyProtocol);
       }
     }
   }

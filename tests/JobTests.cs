@@ -48,10 +48,13 @@ namespace Autosar403Entities.Tests
     {
       string system = "<SYSTEM><SHORT-NAME>Sys</SHORT-NAME>{0}<PNC-VECTOR-LENGTH>8</PNC-VECTOR-LENGTH></SYSTEM>";
       string element = "<HW-ELEMENT><SHORT-NAME>Mcu</SHORT-NAME>{0}<HW-PIN-GROUPS><HW-PIN-GROUP><SHORT-NAME>Pins</SHORT-NAME></HW-PIN-GROUP></HW-PIN-GROUPS></HW-ELEMENT>";
+      string constraints = "<SYSTEM><SHORT-NAME>Mapped</SHORT-NAME><MAPPINGS><SYSTEM-MAPPING><SHORT-NAME>M</SHORT-NAME><MAPPING-CONSTRAINTS><COMPONENT-CLUSTERING><VARIATION-POINT><SHORT-LABEL>C</SHORT-LABEL></VARIATION-POINT>{0}</COMPONENT-CLUSTERING>"
+        + "<SWC-TO-ECU-MAPPING-CONSTRAINT><SWC-TO-ECU-MAPPING-CONSTRAINT-TYPE>DEDICATED</SWC-TO-ECU-MAPPING-CONSTRAINT-TYPE></SWC-TO-ECU-MAPPING-CONSTRAINT></MAPPING-CONSTRAINTS></SYSTEM-MAPPING></MAPPINGS></SYSTEM>";
 
-      ArxmlModel model = Arxml.Load(string.Format(system, "<MAPPINGS T=\"2026-12-13\"/>") + string.Format(element, "<NESTED-ELEMENTS T=\"2026-12-13\"/>"));
+      ArxmlModel model = Arxml.Load(string.Format(system, "<MAPPINGS T=\"2026-12-13\"/>") + string.Format(element, "<NESTED-ELEMENTS T=\"2026-12-13\"/>")
+        + string.Format(constraints, "<CLUSTERED-COMPONENT-IREFS T=\"2026-12-13\"/>"));
 
-      Arxml.AssertSame(string.Format(system, "") + string.Format(element, ""), Arxml.Save(model));
+      Arxml.AssertSame(string.Format(system, "") + string.Format(element, "") + string.Format(constraints, ""), Arxml.Save(model));
     }
 
     [Fact]

@@ -143,24 +143,16 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.EcuResourceTemplate {
                     reader.Read();
                     reader.MoveToContent();
                     while ((reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
-                        // Each child that has content or attributes creates a new attribute value;
-                        // fully empty children are skipped without adding an entry. So three
-                        // children of which one is empty yield two values.
-                        if (((reader.IsEmptyElement == false) 
-                                    || (reader.HasAttributes == true))) {
-                            // AddNew creates and appends the value before it is read. If
-                            // ReadFromXml throws, a partly read entry stays in the list.
-                            torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject v0 = ((torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)(this.HwAttributeValues.AddNew()));
-                            v0.ReadFromXml(reader, null);
-                            // After the child reads its own content, the reader is moved past that
-                            // child's end tag so the loop continues with the next sibling.
-                            reader.MoveToContent();
-                            torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
-                            reader.MoveToContent();
-                        }
-                        else {
-                            torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
-                        }
+                        // Each child, empty or not, creates a new attribute value. AddNew creates
+                        // and appends the value before it is read. If ReadFromXml throws, a partly
+                        // read entry stays in the list.
+                        torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject v0 = ((torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)(this.HwAttributeValues.AddNew()));
+                        v0.ReadFromXml(reader, null);
+                        // After the child reads its own content, the reader is moved past that
+                        // child's end tag so the loop continues with the next sibling.
+                        reader.MoveToContent();
+                        torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
+                        reader.MoveToContent();
                     }
                     // This steps past the HW-ATTRIBUTE-VALUES end tag so the caller's reader is
                     // positioned on the next element.

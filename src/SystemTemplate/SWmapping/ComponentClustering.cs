@@ -92,9 +92,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.SWmapping
 			// and the reader is left untouched.
 			if (reader.IsStartElement("CLUSTERED-COMPONENT-IREFS", reader.NamespaceURI))
 			{
-				// attributes are not supported, so leave if there aren't
-				// child elements.
-				if (reader.IsEmptyElement && reader.AttributeCount == 0)
+				// An empty element, with or without attributes, holds no components and is
+				// skipped whole.
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 					return;
